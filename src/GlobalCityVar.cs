@@ -1,0 +1,26 @@
+namespace CityDB
+{
+    /// <summary>
+    /// Holds the merged place names and their data in parallel lists, plus a flag telling whether
+    /// saved places are read.
+    /// </summary>
+    public class GlobalCityVar
+    {
+        public string gCode;
+        public System.Collections.ArrayList GlobalCityData;
+        public System.Collections.ArrayList GlobalCityName;
+        /// <summary>
+        /// This flag is static and shared. Every new instance resets it to false, so set it only
+        /// after creating instances.
+        /// </summary>
+        public static bool CityFileExists;
+
+        public GlobalCityVar()
+        {
+            GlobalCityData = new System.Collections.ArrayList();
+            GlobalCityName = new System.Collections.ArrayList();
+            gCode = "";
+            CityFileExists = false;
+        }
+    }
+}
