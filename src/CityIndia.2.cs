@@ -8,14 +8,6 @@ namespace CityDB
     public partial class CityIndia
     {
 
-        /// <summary>
-        /// Parallel to CityData: entry i of each array describes the same place, so both must keep
-        /// the same length and order.
-        /// </summary>
-        string[] CityName;
-        //"#code","#state","#Latitude","#Longitude"
-        string[] CityData;
-        string MyTempStateCode; //added
         /// This methods gives you city name on the basis of state name/
 
         public string[] GetCityOnState()

@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Runtime.Serialization.Json;
 using System.Data.SQLite;
 

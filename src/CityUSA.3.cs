@@ -6,10 +6,6 @@ namespace CityDB
 
     public partial class CityUSA
     {
-        private string[] CityName;
-        private string[] CityData;
-        private string MyTempStateCode;
-
         public string[] GetCityOnState()
         {
             return this.CityName;

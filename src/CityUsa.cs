@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using System.Data.SQLite;
 
 namespace CityDB
