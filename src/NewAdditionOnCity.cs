@@ -40,7 +40,7 @@ namespace CityDB
             string MyString = "Select Place,[State Code] as code,District,Latitude,Longitude from NewCityAdded where [country code]='" + EscapeSqlValue(MyTempCountryCode) + "' and Place like '" + EscapeSqlValue(PlaceLike) + "%' order by place";
 
             if (CityDBModule.CheckTableExist("NewCityAdded"))
-                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "LeoStar");
+                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "<USER_DB_PASSWORD>");
 
             return MyDataTable;
         }
@@ -54,7 +54,7 @@ namespace CityDB
             string MyString = "Select Place,[State Code] as code,District,Latitude,Longitude from NewCityAdded where [country code]='" + EscapeSqlValue(MyTempCountryCode) + "' order by place";
 
             if (CityDBModule.CheckTableExist("NewCityAdded"))
-                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "LeoStar");
+                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "<USER_DB_PASSWORD>");
 
             return MyDataTable;
         }
@@ -70,7 +70,7 @@ namespace CityDB
             string MyString = "Select Place,[State Code] as code,District,Latitude,Longitude from NewCityAdded where [country code]='" + EscapeSqlValue(MyTempCountryCode) + "' and [State code]='" + EscapeSqlValue(Code) + "' order by place";
 
             if (CityDBModule.CheckTableExist("NewCityAdded"))
-                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "LeoStar");
+                MyDataTable = CityDBModule.GetDataTable(MyString, "LeoUser", true, "<USER_DB_PASSWORD>");
 
             return MyDataTable;
         }
@@ -85,7 +85,7 @@ namespace CityDB
             {
                 CityDBModule.CreateTable("NewCityAdded");
             }
-            CityDBModule.GetExecuteNonQuery(strSql, "LeoUser", true, "LeoStar");
+            CityDBModule.GetExecuteNonQuery(strSql, "LeoUser", true, "<USER_DB_PASSWORD>");
         }
     }
 }
