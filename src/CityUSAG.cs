@@ -127,7 +127,6 @@ namespace CityDB
             "Greene",      
             "Greene",      
             "Greene",      
-            "Greene",      
             "Greenup",      
             "Greenville", 
              "Greenville", 

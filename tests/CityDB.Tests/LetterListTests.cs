@@ -1,0 +1,51 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace CityDB.Tests
+{
+    public class LetterListTests
+    {
+        private static void CheckUSA(string letter, GlobalCityVar gCity)
+        {
+            Assert.Equal(letter.ToLower(), gCity.gCode);
+            for (int i = 0; i < gCity.GlobalCityName.Count; i++)
+            {
+                Assert.StartsWith(letter, (string)gCity.GlobalCityName[i]);
+                Assert.Matches(new Regex("^[A-Z]{2}#"), (string)gCity.GlobalCityData[i]);
+            }
+        }
+
+        [Fact]
+        public void USALettersPairNamesWithStateRecords()
+        {
+            CityUSAA a = new CityUSAA(); CheckUSA("A", ListLoad.Load(a.InitializeCityUSAArray, a.CopyCityUSAData));
+            CityUSAB b = new CityUSAB(); CheckUSA("B", ListLoad.Load(b.InitializeCityUSAArray, b.CopyCityUSAData));
+            CityUSAC c = new CityUSAC(); CheckUSA("C", ListLoad.Load(c.InitializeCityUSAArray, c.CopyCityUSAData));
+            CityUSAD d = new CityUSAD(); CheckUSA("D", ListLoad.Load(d.InitializeCityUSAArray, d.CopyCityUSAData));
+            CityUSAE e = new CityUSAE(); CheckUSA("E", ListLoad.Load(e.InitializeCityUSAArray, e.CopyCityUSAData));
+            CityUSAF f = new CityUSAF(); CheckUSA("F", ListLoad.Load(f.InitializeCityUSAArray, f.CopyCityUSAData));
+            CityUSAG g = new CityUSAG(); GlobalCityVar gList = ListLoad.Load(g.InitializeCityUSAArray, g.CopyCityUSAData);
+            CheckUSA("G", gList);
+            CityUSAH h = new CityUSAH(); CheckUSA("H", ListLoad.Load(h.InitializeCityUSAArray, h.CopyCityUSAData));
+            CityUSAI i = new CityUSAI(); CheckUSA("I", ListLoad.Load(i.InitializeCityUSAArray, i.CopyCityUSAData));
+            CityUSAJ j = new CityUSAJ(); CheckUSA("J", ListLoad.Load(j.InitializeCityUSAArray, j.CopyCityUSAData));
+            CityUSAK k = new CityUSAK(); CheckUSA("K", ListLoad.Load(k.InitializeCityUSAArray, k.CopyCityUSAData));
+            CityUSAL l = new CityUSAL(); CheckUSA("L", ListLoad.Load(l.InitializeCityUSAArray, l.CopyCityUSAData));
+            CityUSAM m = new CityUSAM(); CheckUSA("M", ListLoad.Load(m.InitializeCityUSAArray, m.CopyCityUSAData));
+            CityUSAN n = new CityUSAN(); CheckUSA("N", ListLoad.Load(n.InitializeCityUSAArray, n.CopyCityUSAData));
+            CityUSAO o = new CityUSAO(); CheckUSA("O", ListLoad.Load(o.InitializeCityUSAArray, o.CopyCityUSAData));
+            CityUSAP p = new CityUSAP(); CheckUSA("P", ListLoad.Load(p.InitializeCityUSAArray, p.CopyCityUSAData));
+            CityUSAQ q = new CityUSAQ(); CheckUSA("Q", ListLoad.Load(q.InitializeCityUSAArray, q.CopyCityUSAData));
+            CityUSAR r = new CityUSAR(); CheckUSA("R", ListLoad.Load(r.InitializeCityUSAArray, r.CopyCityUSAData));
+            CityUSAS s = new CityUSAS(); CheckUSA("S", ListLoad.Load(s.InitializeCityUSAArray, s.CopyCityUSAData));
+            CityUSAU u = new CityUSAU(); CheckUSA("U", ListLoad.Load(u.InitializeCityUSAArray, u.CopyCityUSAData));
+            CityUSAV v = new CityUSAV(); CheckUSA("V", ListLoad.Load(v.InitializeCityUSAArray, v.CopyCityUSAData));
+            CityUSAW w = new CityUSAW(); CheckUSA("W", ListLoad.Load(w.InitializeCityUSAArray, w.CopyCityUSAData));
+            CityUSAY y = new CityUSAY(); CheckUSA("Y", ListLoad.Load(y.InitializeCityUSAArray, y.CopyCityUSAData));
+            CityUSAZ z = new CityUSAZ(); CheckUSA("Z", ListLoad.Load(z.InitializeCityUSAArray, z.CopyCityUSAData));
+
+            Assert.StartsWith("IA##", (string)gList.GlobalCityData[gList.GlobalCityName.IndexOf("Guthrie")]);
+            Assert.StartsWith("KY##", (string)gList.GlobalCityData[gList.GlobalCityName.IndexOf("Greenup")]);
+        }
+    }
+}

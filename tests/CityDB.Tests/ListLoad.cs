@@ -1,0 +1,26 @@
+using System;
+using Xunit;
+
+namespace CityDB.Tests
+{
+    /// <summary>
+    /// Loads a list class as the calling program does: a new GlobalCityVar, the documented value,
+    /// then the copy into the shared lists, which must come out in pairs.
+    /// </summary>
+    public static class ListLoad
+    {
+        public const int Lmt1 = 15026574;
+
+        public delegate void Copy(ref GlobalCityVar GCity);
+
+        public static GlobalCityVar Load(Action<int> initialize, Copy copy)
+        {
+            GlobalCityVar gCity = new GlobalCityVar();
+            initialize(Lmt1);
+            copy(ref gCity);
+            Assert.NotEmpty(gCity.GlobalCityName);
+            Assert.Equal(gCity.GlobalCityName.Count, gCity.GlobalCityData.Count);
+            return gCity;
+        }
+    }
+}
