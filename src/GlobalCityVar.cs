@@ -22,5 +22,21 @@ namespace CityDB
             gCode = "";
             CityFileExists = false;
         }
+
+        /// <summary>
+        /// Adds the places whose record starts with MyStateCode to MyName and MyData, in list order.
+        /// CityIndia and CityUSA gather one state's places from the letter lists with it.
+        /// </summary>
+        internal void AddCityOnState(string MyStateCode, System.Collections.ArrayList MyName, System.Collections.ArrayList MyData)
+        {
+            for (int i = 0; i < GlobalCityData.Count; i++)
+            {
+                if (GlobalCityData[i].ToString().Split('#')[0] == MyStateCode)
+                {
+                    MyName.Add(GlobalCityName[i]);
+                    MyData.Add(GlobalCityData[i]);
+                }
+            }
+        }
     }
 }

@@ -1,0 +1,76 @@
+using Xunit;
+
+namespace CityDB.Tests
+{
+    public class StateListTests
+    {
+        /// <summary>
+        /// Every listed place has a record of the loaded state, and the copy gives one record a name.
+        /// </summary>
+        private static void CheckOnState(string MyStateCode, string[] names, System.Func<string, string> getCityData, ListLoad.Copy copy)
+        {
+            Assert.NotEmpty(names);
+            foreach (string name in names)
+                Assert.StartsWith(MyStateCode + "#", getCityData(name));
+            GlobalCityVar gCity = new GlobalCityVar();
+            copy(ref gCity);
+            Assert.Equal(names.Length, gCity.GlobalCityName.Count);
+            Assert.Equal(names.Length, gCity.GlobalCityData.Count);
+        }
+
+        [Fact]
+        public void IndiaLoadsOneStateFromTheLetterLists()
+        {
+            CityIndia india = new CityIndia();
+            india.InitializeCityArray("Mah.", ListLoad.Lmt1);
+
+            CheckOnState("Mah.", india.GetCityOnState(), india.GetCityData, india.CopyCityData);
+            Assert.Equal("Mah.#Mumbai#19:09N#72:52E#", india.GetCityData("Aarey Colony"));
+            Assert.Equal("", india.GetCityData("Patna"));
+        }
+
+        [Fact]
+        public void USALoadsOneStateFromTheLetterLists()
+        {
+            CityUSA usa = new CityUSA();
+            usa.InitializeCityArray("CA", ListLoad.Lmt1);
+
+            CheckOnState("CA", usa.GetCityOnState(), usa.GetCityData, usa.CopyCityData);
+            Assert.Equal("CA##36:41N#119:47W#CA0001", usa.GetCityData("Fresno"));
+        }
+
+        [Fact]
+        public void UnknownStateGivesAnEmptyList()
+        {
+            CityIndia india = new CityIndia();
+            india.InitializeCityArray("Xyz.", ListLoad.Lmt1);
+            CityUSA usa = new CityUSA();
+            usa.InitializeCityArray("XX", ListLoad.Lmt1);
+
+            Assert.Empty(india.GetCityOnState());
+            Assert.Empty(usa.GetCityOnState());
+        }
+    }
+
+    public class StateListAddedPlaceTests : TempDBPath
+    {
+        [Fact]
+        public void AddedPlaceIsMergedOnceAndTheFlagStays()
+        {
+            new NewAdditionOnCity().ExecuteNonQuery(
+                "insert into NewCityAdded([country code],[district],[latitude],[longitude],[place],[state code]) values('Ind.','Pune','18:45N','73:24E','Khandala Ghat','Mah.')");
+            GlobalCityVar gCity = new GlobalCityVar();
+            GlobalCityVar.CityFileExists = true;
+            CityIndia india = new CityIndia();
+
+            india.InitializeCityArray("Mah.", ListLoad.Lmt1);
+            india.CopyCityData(ref gCity);
+
+            Assert.True(GlobalCityVar.CityFileExists);
+            Assert.Equal(india.GetCityOnState().Length + 1, gCity.GlobalCityName.Count);
+            int i = gCity.GlobalCityName.IndexOf("Khandala Ghat");
+            Assert.Equal(i, gCity.GlobalCityName.LastIndexOf("Khandala Ghat"));
+            Assert.Equal("Mah.#Pune#18:45N#73:24E#", gCity.GlobalCityData[i]);
+        }
+    }
+}
