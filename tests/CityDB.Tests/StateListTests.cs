@@ -39,6 +39,32 @@ namespace CityDB.Tests
             Assert.Equal("CA##36:41N#119:47W#CA0001", usa.GetCityData("Fresno"));
         }
 
+        private static void CheckEveryState(string MyCountryCode, System.Action<string, int> initialize, System.Func<string[]> getCityOnState,
+            System.Func<string, string> getCityData, ListLoad.Copy copy)
+        {
+            State state = new State();
+            state.InitializeStateArray(MyCountryCode, ListLoad.Lmt1);
+            for (int i = 1; i < state.GetStateName().Length; i++)
+            {
+                initialize(state.GetStateCode(i), ListLoad.Lmt1);
+                CheckOnState(state.GetStateCode(i), getCityOnState(), getCityData, copy);
+            }
+            Assert.Equal("", getCityData("Nowhere"));
+        }
+
+        [Fact]
+        public void BuiltInStateListsLoadEveryStateOfTheirCountry()
+        {
+            CityAstr astr = new CityAstr();
+            CheckEveryState("Astr", astr.InitializeCityArray, astr.GetCityOnState, astr.GetCityData, astr.CopyCityData);
+            CityCanada canada = new CityCanada();
+            CheckEveryState("Can.", canada.InitializeCityArray, canada.GetCityOnState, canada.GetCityData, canada.CopyCityData);
+            CityDroc droc = new CityDroc();
+            CheckEveryState("Droc", droc.InitializeCityArray, droc.GetCityOnState, droc.GetCityData, droc.CopyCityData);
+            CityFed fed = new CityFed();
+            CheckEveryState("F.S.", fed.InitializeCityArray, fed.GetCityOnState, fed.GetCityData, fed.CopyCityData);
+        }
+
         [Fact]
         public void UnknownStateGivesAnEmptyList()
         {
