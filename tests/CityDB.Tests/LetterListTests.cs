@@ -5,14 +5,18 @@ namespace CityDB.Tests
 {
     public class LetterListTests
     {
-        private static void CheckUSA(string letter, GlobalCityVar gCity)
+        private static void CheckLetter(string letter, GlobalCityVar gCity)
         {
             Assert.Equal(letter.ToLower(), gCity.gCode);
-            for (int i = 0; i < gCity.GlobalCityName.Count; i++)
-            {
-                Assert.StartsWith(letter, (string)gCity.GlobalCityName[i]);
-                Assert.Matches(new Regex("^[A-Z]{2}#"), (string)gCity.GlobalCityData[i]);
-            }
+            foreach (string name in gCity.GlobalCityName)
+                Assert.StartsWith(letter, name);
+        }
+
+        private static void CheckUSA(string letter, GlobalCityVar gCity)
+        {
+            CheckLetter(letter, gCity);
+            foreach (string record in gCity.GlobalCityData)
+                Assert.Matches(new Regex("^[A-Z]{2}#"), record);
         }
 
         [Fact]
@@ -48,41 +52,34 @@ namespace CityDB.Tests
             Assert.StartsWith("KY##", (string)gList.GlobalCityData[gList.GlobalCityName.IndexOf("Greenup")]);
         }
 
-        private static void CheckIndia(string letter, GlobalCityVar gCity)
-        {
-            Assert.Equal(letter.ToLower(), gCity.gCode);
-            foreach (string name in gCity.GlobalCityName)
-                Assert.StartsWith(letter, name);
-        }
-
         [Fact]
         public void IndiaLettersHoldOnlyTheirLetter()
         {
-            CityIndiaA a = new CityIndiaA(); CheckIndia("A", ListLoad.Load(a.InitializeCityInArray, a.CopyCityInData));
-            CityIndiaB b = new CityIndiaB(); CheckIndia("B", ListLoad.Load(b.InitializeCityInArray, b.CopyCityInData));
-            CityIndiaC c = new CityIndiaC(); CheckIndia("C", ListLoad.Load(c.InitializeCityInArray, c.CopyCityInData));
-            CityIndiaD d = new CityIndiaD(); CheckIndia("D", ListLoad.Load(d.InitializeCityInArray, d.CopyCityInData));
-            CityIndiaE e = new CityIndiaE(); CheckIndia("E", ListLoad.Load(e.InitializeCityInArray, e.CopyCityInData));
-            CityIndiaF f = new CityIndiaF(); CheckIndia("F", ListLoad.Load(f.InitializeCityInArray, f.CopyCityInData));
-            CityIndiaG g = new CityIndiaG(); CheckIndia("G", ListLoad.Load(g.InitializeCityInArray, g.CopyCityInData));
-            CityIndiaH h = new CityIndiaH(); CheckIndia("H", ListLoad.Load(h.InitializeCityInArray, h.CopyCityInData));
-            CityIndiaI i = new CityIndiaI(); CheckIndia("I", ListLoad.Load(i.InitializeCityInArray, i.CopyCityInData));
-            CityIndiaJ j = new CityIndiaJ(); CheckIndia("J", ListLoad.Load(j.InitializeCityInArray, j.CopyCityInData));
-            CityIndiaK k = new CityIndiaK(); CheckIndia("K", ListLoad.Load(k.InitializeCityInArray, k.CopyCityInData));
-            CityIndiaL l = new CityIndiaL(); CheckIndia("L", ListLoad.Load(l.InitializeCityInArray, l.CopyCityInData));
-            CityIndiaM m = new CityIndiaM(); CheckIndia("M", ListLoad.Load(m.InitializeCityInArray, m.CopyCityInData));
-            CityIndiaN n = new CityIndiaN(); CheckIndia("N", ListLoad.Load(n.InitializeCityInArray, n.CopyCityInData));
-            CityIndiaO o = new CityIndiaO(); CheckIndia("O", ListLoad.Load(o.InitializeCityInArray, o.CopyCityInData));
-            CityIndiaP p = new CityIndiaP(); CheckIndia("P", ListLoad.Load(p.InitializeCityInArray, p.CopyCityInData));
-            CityIndiaQ q = new CityIndiaQ(); CheckIndia("Q", ListLoad.Load(q.InitializeCityInArray, q.CopyCityInData));
-            CityIndiaR r = new CityIndiaR(); CheckIndia("R", ListLoad.Load(r.InitializeCityInArray, r.CopyCityInData));
-            CityIndiaS s = new CityIndiaS(); CheckIndia("S", ListLoad.Load(s.InitializeCityInArray, s.CopyCityInData));
-            CityIndiaT t = new CityIndiaT(); CheckIndia("T", ListLoad.Load(t.InitializeCityInArray, t.CopyCityInData));
-            CityIndiaU u = new CityIndiaU(); CheckIndia("U", ListLoad.Load(u.InitializeCityInArray, u.CopyCityInData));
-            CityIndiaV v = new CityIndiaV(); CheckIndia("V", ListLoad.Load(v.InitializeCityInArray, v.CopyCityInData));
-            CityIndiaW w = new CityIndiaW(); CheckIndia("W", ListLoad.Load(w.InitializeCityInArray, w.CopyCityInData));
-            CityIndiaY y = new CityIndiaY(); CheckIndia("Y", ListLoad.Load(y.InitializeCityInArray, y.CopyCityInData));
-            CityIndiaZ z = new CityIndiaZ(); CheckIndia("Z", ListLoad.Load(z.InitializeCityInArray, z.CopyCityInData));
+            CityIndiaA a = new CityIndiaA(); CheckLetter("A", ListLoad.Load(a.InitializeCityInArray, a.CopyCityInData));
+            CityIndiaB b = new CityIndiaB(); CheckLetter("B", ListLoad.Load(b.InitializeCityInArray, b.CopyCityInData));
+            CityIndiaC c = new CityIndiaC(); CheckLetter("C", ListLoad.Load(c.InitializeCityInArray, c.CopyCityInData));
+            CityIndiaD d = new CityIndiaD(); CheckLetter("D", ListLoad.Load(d.InitializeCityInArray, d.CopyCityInData));
+            CityIndiaE e = new CityIndiaE(); CheckLetter("E", ListLoad.Load(e.InitializeCityInArray, e.CopyCityInData));
+            CityIndiaF f = new CityIndiaF(); CheckLetter("F", ListLoad.Load(f.InitializeCityInArray, f.CopyCityInData));
+            CityIndiaG g = new CityIndiaG(); CheckLetter("G", ListLoad.Load(g.InitializeCityInArray, g.CopyCityInData));
+            CityIndiaH h = new CityIndiaH(); CheckLetter("H", ListLoad.Load(h.InitializeCityInArray, h.CopyCityInData));
+            CityIndiaI i = new CityIndiaI(); CheckLetter("I", ListLoad.Load(i.InitializeCityInArray, i.CopyCityInData));
+            CityIndiaJ j = new CityIndiaJ(); CheckLetter("J", ListLoad.Load(j.InitializeCityInArray, j.CopyCityInData));
+            CityIndiaK k = new CityIndiaK(); CheckLetter("K", ListLoad.Load(k.InitializeCityInArray, k.CopyCityInData));
+            CityIndiaL l = new CityIndiaL(); CheckLetter("L", ListLoad.Load(l.InitializeCityInArray, l.CopyCityInData));
+            CityIndiaM m = new CityIndiaM(); CheckLetter("M", ListLoad.Load(m.InitializeCityInArray, m.CopyCityInData));
+            CityIndiaN n = new CityIndiaN(); CheckLetter("N", ListLoad.Load(n.InitializeCityInArray, n.CopyCityInData));
+            CityIndiaO o = new CityIndiaO(); CheckLetter("O", ListLoad.Load(o.InitializeCityInArray, o.CopyCityInData));
+            CityIndiaP p = new CityIndiaP(); CheckLetter("P", ListLoad.Load(p.InitializeCityInArray, p.CopyCityInData));
+            CityIndiaQ q = new CityIndiaQ(); CheckLetter("Q", ListLoad.Load(q.InitializeCityInArray, q.CopyCityInData));
+            CityIndiaR r = new CityIndiaR(); CheckLetter("R", ListLoad.Load(r.InitializeCityInArray, r.CopyCityInData));
+            CityIndiaS s = new CityIndiaS(); CheckLetter("S", ListLoad.Load(s.InitializeCityInArray, s.CopyCityInData));
+            CityIndiaT t = new CityIndiaT(); CheckLetter("T", ListLoad.Load(t.InitializeCityInArray, t.CopyCityInData));
+            CityIndiaU u = new CityIndiaU(); CheckLetter("U", ListLoad.Load(u.InitializeCityInArray, u.CopyCityInData));
+            CityIndiaV v = new CityIndiaV(); CheckLetter("V", ListLoad.Load(v.InitializeCityInArray, v.CopyCityInData));
+            CityIndiaW w = new CityIndiaW(); CheckLetter("W", ListLoad.Load(w.InitializeCityInArray, w.CopyCityInData));
+            CityIndiaY y = new CityIndiaY(); CheckLetter("Y", ListLoad.Load(y.InitializeCityInArray, y.CopyCityInData));
+            CityIndiaZ z = new CityIndiaZ(); CheckLetter("Z", ListLoad.Load(z.InitializeCityInArray, z.CopyCityInData));
         }
     }
 }
