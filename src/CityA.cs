@@ -309,6 +309,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[j]);
                 j++;
             }
+            // File rows that sort after the last built-in place are appended at the end.
+            while (Position < CityDT.Rows.Count)
+            {
+                GCity.GlobalCityName.Add(CityDT.Rows[Position]["Place"].ToString());
+                GCity.GlobalCityData.Add(CityDT.Rows[Position]["Code"].ToString() + "#" + CityDT.Rows[Position]["district"].ToString() + "#" + CityDT.Rows[Position]["Latitude"].ToString() + "#" + CityDT.Rows[Position]["Longitude"].ToString() + "#");
+                Position++;
+            }
         }
     }
 }
