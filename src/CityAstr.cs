@@ -53,7 +53,7 @@ namespace CityDB
 				  CityData=new String[]{"NSW##33:25S#149:31E#NSW001",
 						  		"NSW##30:08S#145:55E#NSW001",
 								"NSW##31:58S#141:29E#NSW001",
-						  "NSW##28:38S#153:40W#NSW001",
+						  "NSW##28:38S#153:40E#NSW001",
 						  		"NSW##28:52S#153:03E#NSW001",
 								"NSW##31:27S#145:48E#NSW001",
 						  "NSW##33:04S#147:06E#NSW001",
@@ -108,7 +108,7 @@ namespace CityDB
 						  		"NTR##19:59S#129:43E#NTR001",
 								"NTR##19:30S#134E#NTR001",
 						  "NTR##15:10S#129:40E#NTR001",
-						   		"NTR##17:32N#131E#NTR001"
+						   		"NTR##17:32S#131E#NTR001"
 				  };
 				 }
 				else if(MyStateCode=="QLAND")
@@ -125,7 +125,7 @@ namespace CityDB
 						  "QLAND##27:25S#153:02E#QLND01",
 						  		"QLAND##24:54S#152:22E#QLND01",
 								"QLAND##17:45S#139:33E#QLND01",
-						  "QLAND##16:51N#145:43E#QLND01",
+						  "QLAND##16:51S#145:43E#QLND01",
 						  		"QLAND##19:56S#138:07E#QLND01",
 								"QLAND##26:24S#146:15E#QLND01",
 						  "QLAND##22:49S#147:39E#QLND01",
@@ -221,7 +221,7 @@ namespace CityDB
 								"VICT##36:30S#146E#VICT01",
 						  "VICT##17:31S#123:35E#VICT01",
 						  		"VICT##38:10S#144:22E#VICT01",
-								"VICT##32N#127E#VICT01",
+								"VICT##32S#127E#VICT01",
 						  "VICT##36:44S#142:13E#VICT01",
 						  		"VICT##36:19S#145:3E#VICT01",
 								"VICT##37:50S#145E#VICT01",
@@ -369,6 +369,12 @@ namespace CityDB
 			GCity.GlobalCityName.Add(CityName[i]);
 			GCity.GlobalCityData.Add(CityData[i]);
 
+		}
+		// File rows that sort after every built-in name are added at the end.
+		for(int k=j;k<DT.Rows.Count;k++)
+		{
+		GCity.GlobalCityName.Add(DT.Rows[k]["Place"].ToString());
+		GCity.GlobalCityData.Add(DT.Rows[k]["Code"]+"#"+DT.Rows[k]["district"]+"#"+DT.Rows[k]["Latitude"]+"#"+DT.Rows[k]["Longitude"]+"#");
 		}
 		// gCode is reset every time the lists are rebuilt.
 		GCity.gCode="";
