@@ -244,7 +244,7 @@ namespace CityDB
                      "Ont.##51:18N#80:40W#ON0001", "B.C.##54:33N#98:02W#BC0001", 
                      "##49:12N#122:55W#", "Nfld##48:28N#56W#NF0001", 
                      "Ont.##43:07N#79:05W#ON0001",
-                     "NWT.##65:18N#126:42W#NT0001", "Ont.##44:37N#79:25E#", 
+                     "NWT.##65:18N#126:42W#NT0001", "Ont.##44:37N#79:25W#", 
                      "Ont.##45:27N#75:42W#ON0001", "NWT.##77N#110W#NT0001",
                      "Alta##59N#111:25W#ALB001", "B.C.##54:18N#130:17W#BC0001", 
                      "NWT.##67:47N#76:12W#NT0001", "B.C.##53:55N#120:49W#BC0001",
@@ -380,8 +380,8 @@ namespace CityDB
             "##43:50N#112E#","##23:04N#113:05E#","##41:50N#123:56E#",
             "##42:05N#121:48E#","##26:05N#119:16E#","##29:15N#116E#",
             "##32:11N#79:59E#","##31:39N#99:58E#","##23:20N#103:10E#",
-            "##23:05N#113:10E#",
-            "##36:22N#94:55E#","##25:18N#110:15E#","##26:32N#106:40E#",
+            "##36:22N#94:55E#",
+            "##23:05N#113:10E#","##25:18N#110:15E#","##26:32N#106:40E#",
             "##20:01N#110:16E#","##49:12N#119:37E#","##19N#109:30E#",
             "##42:47N#93:32E#","##36:37N#114:25E#","##30:18N#120:11E#",
             "##30:30N#121:30E#","##33:09N#107:03E#","##45:46N#126:51E#",
@@ -660,6 +660,15 @@ namespace CityDB
                 // CityData[it] is read at the same index as CityName[it], so both arrays must have
                 // the same length for every code.
                 GCity.GlobalCityData.Add(CityData[it]);
+            }
+            // File rows that sort after the last built-in name are appended at the end.
+            for (int dt1 = dt1Count; dt1 < CityDT.Rows.Count; dt1++)
+            {
+                GCity.GlobalCityName.Add(
+                    CityDT.Rows[dt1]["Place"].ToString());
+                GCity.GlobalCityData.Add(CityDT.Rows[dt1]["Code"].ToString() + "#" + CityDT.Rows[dt1]["district"].ToString() + "#" +
+                    CityDT.Rows[dt1]["Latitude"].ToString() + "#" +
+                    CityDT.Rows[dt1]["Longitude"].ToString() + "#");
             }
         }
         #endregion
