@@ -91,7 +91,7 @@ namespace CityDB
                                             if (MyStateCode == "Ont.")
                                             {
                                                 CityName = new string[] { "Hamilton", "Kingston", "Kitchener", "London", "Moosonee", "Niagare Falls", "Orillia", "Ottawa", "Sudbury", "Thunder Bay", "Toronto", "Windsor" };
-                                                CityData = new string[] { "Ont.##43:15N#79:50W#ON0001", "Ont.##44:14N#76:30W#", "Ont.##43:27N#80:29W#", "Ont.##42:58N#81:15W#ON0001", "Ont.##51:18N#80:40W#ON0001", "Ont.##43:07N#79:05W#ON0001", "Ont.##44:37N#79:25E#", "Ont.##45:27N#75:42W#ON0001", "Ont.##46:30N#81:01W#ON0001", "Ont.##48:27N#89:12W#ON0001", "Ont.##43:39N#79:20W#ON0001", "Ont.##42:18N#83:1W#" };
+                                                CityData = new string[] { "Ont.##43:15N#79:50W#ON0001", "Ont.##44:14N#76:30W#", "Ont.##43:27N#80:29W#", "Ont.##42:58N#81:15W#ON0001", "Ont.##51:18N#80:40W#ON0001", "Ont.##43:07N#79:05W#ON0001", "Ont.##44:37N#79:25W#", "Ont.##45:27N#75:42W#ON0001", "Ont.##46:30N#81:01W#ON0001", "Ont.##48:27N#89:12W#ON0001", "Ont.##43:39N#79:20W#ON0001", "Ont.##42:18N#83:1W#" };
                                             }
                                             else
                                             {
@@ -195,8 +195,7 @@ namespace CityDB
 
             // Before each built-in name, the saved rows that sort before it are added. Example:
             // built-in Calgary, Edmonton and saved Banff, Denver give Banff, Calgary, Denver,
-            // Edmonton. Saved rows that sort after the last built-in name are never added, and an
-            // empty built-in array adds no rows at all.
+            // Edmonton. Saved rows that sort after the last built-in name are added at the end.
             for (int j = 0; j < CityName.Length; j++)
             {
                 int MyTempCtr = MyTempMaxCt;
@@ -226,6 +225,15 @@ namespace CityDB
 
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
+            }
+
+            for (int i = MyTempMaxCt; i < MyTempTable.Rows.Count; i++)
+            {
+                GCity.GlobalCityName.Add(MyTempTable.Rows[i]["Place"].ToString());
+                GCity.GlobalCityData.Add(MyTempTable.Rows[i]["Code"].ToString() + "#" +
+                MyTempTable.Rows[i]["district"].ToString() + "#" +
+                MyTempTable.Rows[i]["Latitude"].ToString() + "#" +
+                MyTempTable.Rows[i]["Longitude"].ToString() + "#");
             }
 
             GCity.gCode = "";
