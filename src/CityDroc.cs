@@ -168,8 +168,8 @@ namespace CityDB
         
         /// <summary>
         /// Refills GCity with the built-in cities in their array order, inserting each saved place
-        /// ahead of the first built-in name that sorts after it. Both GCity lists are cleared
-        /// first, so their indexes stay paired.
+        /// ahead of the first built-in name that sorts after it, or at the end when none does.
+        /// Both GCity lists are cleared first, so their indexes stay paired.
         /// </summary>
         public void CopyCityData(ref GlobalCityVar GCity)
         {
@@ -208,6 +208,14 @@ namespace CityDB
                 }
                 GCity.GlobalCityName.Add(this.CityName[i]);
                 GCity.GlobalCityData.Add(this.CityData[i]);
+            }
+            for (int k = j; (k < MyTable.Rows.Count); k++)
+            {
+                GCity.GlobalCityName.Add(MyTable.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add((MyTable.Rows[k]["Code"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["district"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["Latitude"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["Longitude"].ToString() + "#"))))))));
             }
             // Set after every merge. CityUSAP sets "p" in the same place, so readers of gCode can
             // tell which list was loaded last.
