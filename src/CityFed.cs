@@ -77,8 +77,8 @@ namespace CityDB
 				MyTempTable11 = MyDatabase.GetDataFromFile("F.S.", "", MyTempStateCode);
 			}
 			// kk1 counts file rows already emitted, so each row is added once, before the first
-			// built-in name that sorts after it. This keeps the name order only if the file rows
-			// come back sorted by Place.
+			// built-in name that sorts after it, or at the end if none does. This keeps the name
+			// order only if the file rows come back sorted by Place.
 			int kk1 = 0;
 			for (int kk2 = 0; kk2 < CityName.Length; kk2++)
 			{
@@ -94,6 +94,11 @@ namespace CityDB
 				// Names and data are always added in pairs, keeping the two lists index-aligned.
 				GCity.GlobalCityName.Add(CityName[kk2]);
 				GCity.GlobalCityData.Add(CityData[kk2]);
+			}
+			for (int kk3 = kk1; kk3 < MyTempTable11.Rows.Count; kk3++)
+			{
+				GCity.GlobalCityName.Add(MyTempTable11.Rows[kk3]["Place"].ToString());
+				GCity.GlobalCityData.Add(MyTempTable11.Rows[kk3]["Code"].ToString() + "#" + MyTempTable11.Rows[kk3]["district"].ToString() + "#" + MyTempTable11.Rows[kk3]["Latitude"].ToString() + "#" + MyTempTable11.Rows[kk3]["Longitude"].ToString() + "#");
 			}
 			GCity.gCode = "";
 		}
