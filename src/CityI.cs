@@ -45,7 +45,7 @@ namespace CityDB
             { CityName = new string[8]{"Akureyri","Digranes","Hvita","Isfjorour","Reykjavik","Sauoarkrokur","Seyoisfjorour","Stokksnes"};
             // Names are kept in alphabetical order because CopyCityIData merges them with file
             // rows by string comparison.
-            CityData = new string[8] { "##65:40N#18:06W#", "##66:04N#14:44E#", "##64N#28:58W#", "##66:01N#23:54W#", "##64:10N#21:57E#", 
+            CityData = new string[8] { "##65:40N#18:06W#", "##66:04N#14:44W#", "##64N#28:58W#", "##66:01N#23:54W#", "##64:10N#21:57W#", 
             "##65:45N#19:40W#", "##65N#14W#", "##64:14N#14:58W#" };}
             else if (MyCountryCode == "Indo")
             {
@@ -74,7 +74,7 @@ namespace CityDB
     "Indo W##0:20S#100:20E#","Indo W##3:30S#126:30E#","Indo E##3:10S#129E#","Indo W##6:45S#108:32E#","Indo E##7:15S#128:30E#",
     "Indo W##4:10S#103:15E#","Indo C##8:01S#115:01E#","Indo C##8:45S#121:30E#","Indo W##5:20S#102:40E#","Indo C##3S#132:15E#","Indo C##8:35S#121E#",
     "Indo E##0:05N#129:25E#","Indo C##0:35N#123:13E#","Indo E##0:40N#128E#","Indo E##4S#137E#","Indo W##6:09S#106:49E#","Indo W##1:38S#103:30E#","Indo W##1:38S#103:30E#","Indo W##7S#110E#",
-    "Indo E##2:37S#140:39E#","Indo E##7S#139E#","Indo C##5:15S#122E#","Indo E##5:55S#132:45W#","Indo E##3:39S#133:44E#","Indo W##36N#114E#","Indo W##0:20N#111:40E#","Indo W##1:40S#109E#",
+    "Indo E##2:37S#140:39E#","Indo E##7S#139E#","Indo C##5:15S#122E#","Indo E##5:55S#132:45E#","Indo E##3:39S#133:44E#","Indo W##36N#114E#","Indo W##0:20N#111:40E#","Indo W##1:40S#109E#",
     "Indo W##7:51S#112:11E#","Indo C##3:50S#122:30E#","Indo E##6:10S#134:30E#","Indo C##4:03S#121:46E#","Indo W##6:10S#105:20E#","Indo W##2:55S#114:20E#",
     "Indo C##10:19S#123:39E#","Indo C##8:05S#122:55E#","Indo W##4:45S#115:40E#","Indo E##8:10S#128E#","Indo W##0:10S#104:30E#","Indo C##8:35S#116:20E#",
     "Indo C##0:05S#115:45E#","Indo C##0:56S#122:47E#","Indo W##1N#114:40E#","Indo C##3:27S#118:57E#","Indo W##7:59S#112:45E#","Indo C##1N#121E#","Indo C##1:29N#124:51E#",
@@ -201,6 +201,13 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[ii]);
                 GCity.GlobalCityData.Add(CityData[ii]);
                 ii++;
+            }
+            while (jj < DataTbl.Rows.Count)
+            {
+                GCity.GlobalCityName.Add(DataTbl.Rows[jj]["Place"].ToString());
+                GCity.GlobalCityData.Add(DataTbl.Rows[jj]["Code"].ToString() + "#" + DataTbl.Rows[jj]["district"].ToString() + "#"
+                    + DataTbl.Rows[jj]["Latitude"].ToString() + "#" + DataTbl.Rows[jj]["Longitude"].ToString() + "#");
+                jj++;
             }
 
         }
