@@ -81,9 +81,19 @@ namespace CityDB
                 }//while over
 
                 // The built-in entry always follows any file rows that sort before it. File rows
-                // sorting after the last built-in name are never added.
+                // sorting after the last built-in name are added after this loop.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            for (int k = j; k < MyNewCityBase.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(
+                    MyNewCityBase.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(
+                    MyNewCityBase.Rows[k]["Code"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["district"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["Latitude"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["Longitude"].ToString() + "#");
             }
 
             GCity.gCode = "";
