@@ -1178,6 +1178,15 @@ namespace CityDB {
                 GCity.GlobalCityName.Add(CityName[R2]);
                 GCity.GlobalCityData.Add(CityData[R2]);                 
             }
+            // File rows that sort after the last built-in name are added at the end.
+            for (int R3 = R1; R3 < tbl1.Rows.Count; ++R3)
+            {
+                GCity.GlobalCityName.Add(tbl1.Rows[R3]["Place"].ToString());
+                GCity.GlobalCityData.Add(tbl1.Rows[R3]["Code"].ToString() + "#" + 
+                                    tbl1.Rows[R3]["district"].ToString() + "#" + 
+                                    tbl1.Rows[R3]["Latitude"].ToString() + "#" +
+                                    tbl1.Rows[R3]["Longitude"].ToString() + "#");
+            }
             // Set once the merge has finished and both lists are filled.
             GCity.gCode = "a";
 
