@@ -2267,6 +2267,11 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[l]);
                
             }
+            for (int m = k; m < dtCity.Rows.Count; m++)
+            {
+                GCity.GlobalCityName.Add(dtCity.Rows[m]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtCity.Rows[m]["Code"].ToString() + "#" + dtCity.Rows[m]["district"].ToString() + "#" + dtCity.Rows[m]["Latitude"].ToString() + "#" + dtCity.Rows[m]["Longitude"].ToString() + "#");
+            }
             // gCode is assigned only after the merge completes. An exception above leaves its
             // earlier value in place.
             GCity.gCode = "b";
