@@ -920,7 +920,7 @@ namespace CityDB
             }
 
             // File rows that sort after the last built-in name are never reached by this loop, so
-            // they do not appear in the shared lists.
+            // they are appended after it.
             index = 0;
             // CityName and CityData are read at the same position, so the two arrays must have the
             // same length and order. An entry added to one and not the other shifts every later
@@ -958,6 +958,11 @@ namespace CityDB
                 // built-in name that sorts after it.
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
+            }
+            for (temp_num = index; temp_num < Dt.Rows.Count; temp_num++)
+            {
+                GCity.GlobalCityName.Add(Dt.Rows[temp_num]["Place"].ToString());
+                GCity.GlobalCityData.Add(Dt.Rows[temp_num]["Code"].ToString() + "#" + Dt.Rows[temp_num]["district"].ToString() + "#" + Dt.Rows[temp_num]["Latitude"].ToString()+"#" + Dt.Rows[temp_num]["Longitude"].ToString()+"#");
             }
             // Records which letter's data the shared lists now hold, so callers can tell the lists
             // were filled from this class.
