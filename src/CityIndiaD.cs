@@ -258,6 +258,15 @@ namespace CityDB
 				GCity.GlobalCityName.Add(this.CityName[i]);
 				GCity.GlobalCityData.Add(this.CityData[i]);
 			}
+			// User rows that sort after, or equal to, the last built-in name are appended at the end.
+			for(int j=count ;j<TempTable.Rows.Count;j++)
+			{
+				GCity.GlobalCityName.Add(TempTable.Rows[j]["Place"].ToString());
+				GCity.GlobalCityData.Add(TempTable.Rows[j]["Code"].ToString()+"#"+
+								TempTable.Rows[j]["district"].ToString()+"#"+
+									  TempTable.Rows[j]["Latitude"].ToString()+"#"+
+										 TempTable.Rows[j]["Longitude"].ToString()+"#");
+			}
 			// The shared object records which letter's table it now holds.
 			GCity.gCode = "d";
 		}
