@@ -314,13 +314,20 @@ namespace CityDB
                     j++;
                 }  
                     // The built-in entry is added after any file rows that sort before it. File
-                    // rows that sort after the last built-in name are never reached here, because
-                    // the outer loop ends with the built-in list.
+                    // rows that sort after the last built-in name are added after the outer loop.
                     GCity.GlobalCityName.Add (CityName[i]);
                     // CityData[i] pairs with CityName[i]. The arrays must be the same length, or
                     // this throws IndexOutOfRangeException.
                     GCity.GlobalCityData.Add (CityData[i]);
                     i++;
+            }
+
+            // File rows that sort at or after the last built-in name were not added in the loop
+            // above, so they are appended here in table order.
+            for (j = NumMatch; j < CityTable.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(CityTable.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(CityTable.Rows[j]["Code"].ToString() + "#" + CityTable.Rows[j]["district"].ToString() + "#" + CityTable.Rows[j]["Latitude"].ToString() + "#" + CityTable.Rows[j]["Longitude"].ToString() + "#");
             }
 
             // gCode is set only after both lists are filled, so it records that the shared lists
