@@ -997,7 +997,8 @@ CityData=new string[]{
                 {
                     // CompareTo is the culture-sensitive string comparison. A user row whose name
                     // equals a built-in name is not placed here, because the result must be
-                    // greater than 0; it can only come before a later built-in name.
+                    // greater than 0; it can only come before a later built-in name or after the
+                    // last one.
                     if (CityName[i].CompareTo(dt.Rows[j]["Place"].ToString()) > 0)
                     {
                         GCity.GlobalCityName.Add(dt.Rows[j]["Place"].ToString());
@@ -1012,6 +1013,12 @@ CityData=new string[]{
                 // GlobalCityData aligned by index.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            // User rows that sort after or equal to the last built-in name go at the end.
+            for (int j = nFromDataTable; j < dt.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[j]["Code"].ToString() + "#" + dt.Rows[j]["district"].ToString() + "#" + dt.Rows[j]["Latitude"].ToString() + "#" + dt.Rows[j]["Longitude"].ToString() + "#");
             }
             // Marks the shared lists as currently holding the "H" set.
             GCity.gCode = "h";
