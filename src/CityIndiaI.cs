@@ -231,6 +231,11 @@ namespace CityDB {
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
             }
+            for (int k = i; k < DT.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(DT.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(DT.Rows[k]["Code"].ToString() + "#" + DT.Rows[k]["district"].ToString() + "#" + DT.Rows[k]["Latitude"].ToString() + "#" + DT.Rows[k]["Longitude"].ToString() + "#");
+            }
             GCity.gCode = "i";
         }
     }
