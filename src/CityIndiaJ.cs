@@ -772,11 +772,15 @@ namespace CityDB
                     }
                 }
                 // The built-in entry always follows any user rows that sort before it. User rows
-                // that sort at or after the last built-in name ("Jyoti Nagar West") are never
-                // added, because the outer loop ends here without a final pass over the rest of
-                // the table.
+                // that sort at or after the last built-in name ("Jyoti Nagar West") are added by a
+                // final pass over the rest of the table after the outer loop ends.
                 GCity.GlobalCityName.Add(CityName[_Loop]);
                 GCity.GlobalCityData.Add(CityData[_Loop]);
+            }
+            for (_Loop2 = _K; _Loop2 < _CityTab.Rows.Count; _Loop2++)
+            {
+                GCity.GlobalCityName.Add(_CityTab.Rows[_Loop2]["Place"].ToString());
+                GCity.GlobalCityData.Add(_CityTab.Rows[_Loop2]["Code"].ToString() + "#" + _CityTab.Rows[_Loop2]["district"].ToString() + "#" + _CityTab.Rows[_Loop2]["Latitude"].ToString() + "#" + _CityTab.Rows[_Loop2]["Longitude"].ToString() + "#");
             }
             // Tags the lists with the letter code as a lowercase "j", while the file lookup above
             // uses an uppercase "J". Code that reads gCode must match this lowercase value.
