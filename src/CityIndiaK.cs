@@ -2195,6 +2195,13 @@ namespace CityDB
                 // lockstep here, so they must have the same length and matching order.
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            // File rows that sort after the last built-in name are still waiting; add them in
+            // order.
+            for (int j = cnt; j < NewCityCode.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(NewCityCode.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(NewCityCode.Rows[j]["Code"].ToString() + "#" + NewCityCode.Rows[j]["district"].ToString() + "#" + NewCityCode.Rows[j]["Latitude"].ToString() + "#" + NewCityCode.Rows[j]["Longitude"].ToString() + "#");
+            }
             // Assigned only after both lists are completely filled. The same value is set whether
             // or not any file rows were merged in.
             GCity.gCode = "k";
