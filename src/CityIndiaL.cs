@@ -108,8 +108,8 @@ namespace CityDB
             for (int i1 = 0; i1 < CityName.Length; i1++)
             {
                 // The scan starts at j1, the count of file rows already emitted, so each file row
-                // is added at most once; rows that sort after the last built-in name are never
-                // added.
+                // is added at most once; rows that sort after the last built-in name are added
+                // after this loop.
                 for (int j = j1; j < dtbl.Rows.Count; j++)
                 {
                     // A file row goes in ahead of the current built-in name when that name sorts
@@ -137,6 +137,16 @@ namespace CityDB
                 // because the list is positional and CityData[i1] belongs to CityName[i1].
                 GCity.GlobalCityName.Add(CityName[i1]);
                 GCity.GlobalCityData.Add(CityData[i1]);
+            }
+
+            for (int j = j1; j < dtbl.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(dtbl.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(
+                    dtbl.Rows[j]["Code"].ToString() + "#" +
+                    dtbl.Rows[j]["district"].ToString() + "#" +
+                    dtbl.Rows[j]["Latitude"].ToString() + "#" +
+                    dtbl.Rows[j]["Longitude"].ToString() + "#");
             }
 
             // Marks which letter list currently fills the shared list; other code can read gCode
