@@ -1782,6 +1782,13 @@ namespace CityDB
 
             }
 
+            // User rows that sort after the last built-in name are appended at the end.
+            for (int k = j; k < Fdata.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(Fdata.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(Fdata.Rows[k]["Code"].ToString() + "#" + Fdata.Rows[k]["district"].ToString() + "#" + Fdata.Rows[k]["Latitude"].ToString() + "#" + Fdata.Rows[k]["Longitude"].ToString() + "#");
+            }
+
             // This marks the shared list as holding the "m" set, set only after both lists are
             // completely filled.
             GCity.gCode = "m";
