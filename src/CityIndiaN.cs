@@ -979,6 +979,12 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[a]);
                 GCity.GlobalCityData.Add(CityData[a]);
             }
+            // File rows that sort at or after the last built-in name go at the end.
+            for (int d = i; d < DbTable.Rows.Count; d++)
+            {
+                GCity.GlobalCityName.Add(DbTable.Rows[d]["Place"].ToString());
+                GCity.GlobalCityData.Add(DbTable.Rows[d]["Code"].ToString() + "#" + DbTable.Rows[d]["district"].ToString() + "#" + DbTable.Rows[d]["Latitude"].ToString() + "#" + DbTable.Rows[d]["Longitude"].ToString() +"#");
+            }
             // Set only after both lists are fully rebuilt. Code reading GCity.gCode will see lists
             // that match the value set here.
             GCity.gCode = "n";
