@@ -1359,6 +1359,14 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[cityNameIndex]);
                 GCity.GlobalCityData.Add(CityData[cityNameIndex]);
             }
+
+            // User rows that sort after the last built-in name are appended at the end, in order.
+            for (dataTableIndex = index; dataTableIndex < dataTable.Rows.Count; dataTableIndex++)
+            {
+                GCity.GlobalCityName.Add(dataTable.Rows[dataTableIndex]["Place"].ToString());
+                GCity.GlobalCityData.Add(dataTable.Rows[dataTableIndex]["Code"].ToString() + "#" + dataTable.Rows[dataTableIndex]["district"].ToString() 
+                    + "#" + dataTable.Rows[dataTableIndex]["Latitude"].ToString() + "#" + dataTable.Rows[dataTableIndex]["Longitude"].ToString() + "#");
+            }
             
             // Records which letter's list is now loaded. This is the lowercase "p", while the file
             // lookup above uses the uppercase "P".
