@@ -100,6 +100,14 @@ namespace CityDB
                 k = k + 1;
             }
 
+            for (j = i; j < m_dtable.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(m_dtable.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(m_dtable.Rows[j]["Code"].ToString() + "#" +
+                    m_dtable.Rows[j]["district"].ToString() + "#" + m_dtable.Rows[j]["Latitude"].ToString() + "#" +
+                     m_dtable.Rows[j]["Longitude"].ToString() + "#");
+            }
+
             // Set after the lists are filled, so GCity records that they now hold the Q list.
             GCity.gCode = "q";   
         }
