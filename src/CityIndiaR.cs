@@ -1280,6 +1280,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add((object)this.CityData[index2]);
                 ++index2;
             }
+            // User rows that sort at or after the last built-in name are written last, in table
+            // order.
+            for (int index3 = index1; index3 < dataFromFile.Rows.Count; ++index3)
+            {
+                GCity.GlobalCityName.Add((object)dataFromFile.Rows[index3]["Place"].ToString());
+                GCity.GlobalCityData.Add((object)(dataFromFile.Rows[index3]["Code"].ToString() + "#" + dataFromFile.Rows[index3]["district"].ToString() + "#" + dataFromFile.Rows[index3]["Latitude"].ToString() + "#" + dataFromFile.Rows[index3]["Longitude"].ToString() + "#"));
+            }
             // This is assigned only after both lists are complete; if the merge throws, it is
             // never reached.
             GCity.gCode = "r";
