@@ -457,10 +457,14 @@ namespace CityDB
                 }
                 // The built-in entry always follows the file rows that were slotted in before it
                 // on this pass, so sorted input keeps alphabetical order in the shared list. File
-                // rows that sort after the last built-in name are never reached by the comparison
-                // and are not added.
+                // rows that sort after the last built-in name are added once the loop ends.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            for (int j = listIndex; j < dt.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[j]["Code"].ToString() + "#" + dt.Rows[j]["district"].ToString() + "#" + dt.Rows[j]["Latitude"].ToString() + "#" + dt.Rows[j]["Longitude"].ToString() + "#");
             }
             // Marks the shared lists as holding the "s" set. Other code can then tell which
             // letter's places are currently loaded without inspecting the lists themselves.
