@@ -92,6 +92,14 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
 
             }
+            for (int j = com; j < dtT.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(dtT.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtT.Rows[j]["Code"].ToString() + "#" + dtT.Rows[j]["district"].ToString()
+                    + "#" + dtT.Rows[j]["Latitude"].ToString()
+                                 + "#" + dtT.Rows[j]["Longitude"].ToString()
+                                 + "#");
+            }
             // Marks which letter's data GCity now holds. It is set only after both lists are
             // filled.
             GCity.gCode = "t";
