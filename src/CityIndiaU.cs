@@ -286,7 +286,8 @@ namespace CityDB
                 for (m = k; m < datatable1.Rows.Count; m++)
                 {
                     // A row whose Place equals the built-in name is not placed here. It can only
-                    // be placed before a later name that sorts higher than it.
+                    // be placed before a later name that sorts higher than it, or after the last
+                    // name.
                     if (CityName[j].CompareTo(datatable1.Rows[m]["Place"].ToString()) > 0)
                     {
                         GCity.GlobalCityName.Add(datatable1.Rows[m]["Place"].ToString());
@@ -303,6 +304,12 @@ namespace CityDB
                 // keeps the merged list ordered.
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
+            }
+            // File rows that sort after, or equal to, the last built-in name are added at the end.
+            for (; k < datatable1.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(datatable1.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(datatable1.Rows[k]["Code"].ToString() + "#" + datatable1.Rows[k]["district"].ToString() + "#" + datatable1.Rows[k]["Latitude"].ToString() + "#" + datatable1.Rows[k]["Longitude"].ToString() + "#");
             }
             // Records which letter the shared lists now hold.
             GCity.gCode = "u";
