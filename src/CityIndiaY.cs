@@ -114,7 +114,7 @@ namespace CityDB
         }
         /// <summary>
         /// Same merge as the USA table. File rows sorting strictly before each built-in name are
-        /// inserted ahead of it, and rows sorting after "Yusufains Tomb" are dropped.
+        /// inserted ahead of it, and rows sorting after "Yusufains Tomb" are appended at the end.
         /// </summary>
         public void CopyCityInData(ref GlobalCityVar GCity)
         {
@@ -142,6 +142,11 @@ namespace CityDB
 
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            for (int j = count; j < row.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(row.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(row.Rows[j]["Code"].ToString() + "#" + row.Rows[j]["district"].ToString() + "#" + row.Rows[j]["Latitude"].ToString() + "#" + row.Rows[j]["Longitude"].ToString() + "#");
             }
             // Marks the lists as holding the "y" set.
             GCity.gCode = "y";
