@@ -102,6 +102,11 @@ namespace CityDB {
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
             }
+            for (int k = i; k < DT.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(DT.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(DT.Rows[k]["Code"].ToString() + "#" + DT.Rows[k]["district"].ToString() + "#" + DT.Rows[k]["Latitude"].ToString() + "#" + DT.Rows[k]["Longitude"].ToString() + "#");
+            }
             // Marks which letter the shared lists currently hold.
             GCity.gCode = "z";
         }
