@@ -260,7 +260,7 @@ namespace CityDB
 "##43:10N#141E#",
 "##42:41N#142:52E#",
 "##45:23N#141:02E#",
-"##43:26N#141:39W#",
+"##43:26N#141:39E#",
 "##26N#128E#",
 "##33:15N#130:16E#",
 "##38:55N#139:51E#",
@@ -461,7 +461,7 @@ namespace CityDB
 };
                 CityData= new string[]
 {
-"##37:34S#126:58E#",
+"##37:34N#126:58E#",
 };
 
 
@@ -773,6 +773,15 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[k]);
                 GCity.GlobalCityData.Add(CityData[k]);
                 k = k + 1;
+            }
+
+            // File rows that sort after the last built-in name are added at the end.
+            for (j = i; j < m_dtable.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(m_dtable.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(m_dtable.Rows[j]["Code"].ToString() + "#" +
+                    m_dtable.Rows[j]["district"].ToString() + "#" + m_dtable.Rows[j]["Latitude"].ToString() + "#" +
+                    m_dtable.Rows[j]["Longitude"].ToString() + "#");
             }
         }
     }
