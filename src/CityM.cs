@@ -75,7 +75,7 @@ namespace CityDB
             else if (MyCountryCode == "Mali")//Mali
             {
                 CityName = new String[] { "Bamako", "Gao", "Kayes", "Mopti", "Timbuktu" };
-                CityData = new String[] { "##12:34N#7:55W#", "##16:10N#0:05W#", "##14:25N#11:30E#", "##14:30N#4W#", "##16:49N#2:59W#" };
+                CityData = new String[] { "##12:34N#7:55W#", "##16:10N#0:05W#", "##14:25N#11:30W#", "##14:30N#4W#", "##16:49N#2:59W#" };
             }
             else if (MyCountryCode == "Malt")
             {
@@ -120,10 +120,10 @@ namespace CityDB
                 // entry at the same index in CityData.
                 CityName = new String[] { "Aguascalientes", "Catoche C.", "Chihuahua", "Chilpancingo", "Citlaltepeti", "Ciudad Victoria", "Cludad Juarez", "Culiacan", "Frontera", "Guadalajara", "Guadalajara", "Hermositio", "Jalapa Enriquez",
 "Lower California", "Macuspana", "Merida", "Mexico", "Mexico City", "Monterrey", "Morelia", "Oaxaca", "Popocatepett", "Puebla", "Puerto Morelos", "Revilla Gigedo Is.", "Saltillo", "San Lucas C.", "San Luis Potosi", "Sierra Madre", "Temax", "Yucatan Penin."};
-                CityData = new String[] { "##23N#101:06W#", "##21:40N#87E#","##28:40N#106:03W#","##17:33N#99:30W#",
+                CityData = new String[] { "##23N#101:06W#", "##21:40N#87W#","##28:40N#106:03W#","##17:33N#99:30W#",
 "##19N#97:20W#","##23:43N#99:10W#","##31:42N#106:29W#","##24:50N#107:23W#","##18:37N#92:38W#","##20:40N#103:20W#",
      
-"##20:40N#103:20W#","##29:15N#110:59W#","##19:32N#96:56W#","##31:10N#115:12W#","##17:46N#92:36W#","##20:59N#89:39W#","##19:20N#99:10W#","##19:24N#99:9W#","##25:40N#100:30W#","##19:40N#11:11W#",
+"##20:40N#103:20W#","##29:15N#110:59W#","##19:32N#96:56W#","##31:10N#115:12W#","##17:46N#92:36W#","##20:59N#89:39W#","##19:20N#99:10W#","##19:24N#99:9W#","##25:40N#100:30W#","##19:40N#101:11W#",
        
 "##17:05N#96:41W#","##19:10N#98:40W#","##19:03N#98:12W#","##20:02N#80W#","##18:40N#112W#","##25:30N#101W#","##22:50N#110W#","##22:09N#100:59W#","##16N#93W#","##2:01N#88:05W#","##19:30N#89W#"
 };
@@ -168,7 +168,7 @@ namespace CityDB
             else if (MyCountryCode == "Moz.") //Mozambique
             {
                 CityName = new String[] { "Beira", "Limpopo", "Maputo", "Mozambique", "Nampula" };
-                CityData = new String[] { "##19:50S#34:52E#", "##25:15S#33:30E#", "##25:58S#32:32E#", "##15:3S#40:42E#", "##15:06N#39:15E#" };
+                CityData = new String[] { "##19:50S#34:52E#", "##25:15S#33:30E#", "##25:58S#32:32E#", "##15:3S#40:42E#", "##15:06S#39:15E#" };
             }
             else if (MyCountryCode == "Mwi.")
             {
@@ -184,7 +184,7 @@ namespace CityDB
                   "##20:10N#95E#","##22N#96:04E#","##20:50N#92:35E#","##21N#96E#","##12:30N#98:35E#","##11:30N#97:30E#","##20:25N#98:45E#",
            "##22:07N#95:11E#","##14N#97:30E#","##16:30N#97:40E#","##15:03N#94E#","##18:25N#95:10E#","##21:30N#95:30E#","##25:24N#97:26E#",
             "##23:05N#97:28E#","##16N#94:30E#","##17:20N#96:29E#","##19N#96E#","##18:49N#95:13E#","##16:05N#95:50E#","##19:45N#96:20E#","##19N#94E#",
-            "##23:30N#95:30E#","##16:31N#97:37E#","##18:20N#94:30E#","##26:41N#96:13E#","##22:30N#95:45E#","##23:45N#96:45E#","##20:18N#92:45E#","##20:01N#95:40W#",
+            "##23:30N#95:30E#","##16:31N#97:37E#","##18:20N#94:30E#","##26:41N#96:13E#","##22:30N#95:45E#","##23:45N#96:45E#","##20:18N#92:45E#","##20:01N#95:40E#",
             "##20:50N#97E#","##14:02N#98:12E#","##28:25N#97:23E#","##16:55N#97:22E#","##19:20N#95:18E#","##19N#96:30E#","##20:29N#96:18E#","##16:45N#96:20E#"
                 };
             }
@@ -239,6 +239,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i3]);
                 GCity.GlobalCityData.Add(CityData[i3]);
 
+            }
+            for (int j3 = AddCity1; j3 < DBStringTable.Rows.Count; j3++)
+            {
+                GCity.GlobalCityName.Add(DBStringTable.Rows[j3]["Place"].ToString());
+                GCity.GlobalCityData.Add(DBStringTable.Rows[j3]["Code"].ToString() + "#" + DBStringTable.Rows[j3]["district"].ToString() + "#" + DBStringTable.Rows[j3]["Latitude"].ToString() + "#" + DBStringTable.Rows[j3]["Longitude"].ToString() + "#");
             }
         }
     }
