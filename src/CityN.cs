@@ -90,7 +90,7 @@ namespace CityDB
 					"##37:58N#126:35E#",
 					"##41N#126:35E#",
 					"##41:02N#129:03E#",
-					"##41:06N#126:24W#",
+					"##41:06N#126:24E#",
 					"##42:12N#130:15E#",
 					"##39N#125:30E#",
 					"##38:30N#125:45E#",
@@ -416,7 +416,7 @@ namespace CityDB
 					"##46:58S#167:54E#",
 					"##39:20S#174:19E#",
 					"##39:41S#175:45E#",
-					"##40:51N#172:50E#",
+					"##40:51S#172:50E#",
 					"##36:47S#174:47E#",
 					"##40:45S#175:25E#",
 					"##40:59S#173:25E#",
@@ -2337,6 +2337,13 @@ namespace CityDB
                 // string is copied unchanged from the array.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            // User rows that sort after the last built-in name are added at the end.
+            while (j < DS.Rows.Count)
+            {
+                GCity.GlobalCityName.Add(DS.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(DS.Rows[j]["Code"].ToString() + "#" + DS.Rows[j]["district"].ToString() + "#" + DS.Rows[j]["Latitude"].ToString() + "#" + DS.Rows[j]["Longitude"].ToString() + "#");
+                j++;
             }
         }
     }
