@@ -119,6 +119,12 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
             }
+            // File rows that sort after the last built-in name are added at the end.
+            for (k = i; k < dtbtemp.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dtbtemp.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtbtemp.Rows[k]["Code"].ToString() + "#" + dtbtemp.Rows[k]["district"].ToString() + "#" + dtbtemp.Rows[k]["Latitude"].ToString() + "#" + dtbtemp.Rows[k]["Longitude"].ToString() + "#");
+            }
         }
     }
 }
