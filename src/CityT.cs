@@ -423,6 +423,12 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            //---Then add file rows that sort after the last built-in name.
+            for (int k = j; k < dtTemp.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dtTemp.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtTemp.Rows[k]["Code"].ToString() + "#" + dtTemp.Rows[k]["district"].ToString() + "#" + dtTemp.Rows[k]["Latitude"].ToString() + "#" + dtTemp.Rows[k]["Longitude"].ToString() + "#");
+            }
         }
     }
 }
