@@ -532,6 +532,12 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            // User rows that sort after the last built-in name are added at the end.
+            for (k = j; k < MyDataTable.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(MyDataTable.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(MyDataTable.Rows[k]["Code"].ToString() + "#" + MyDataTable.Rows[k]["district"].ToString() + "#" + MyDataTable.Rows[k]["Latitude"].ToString() + "#" + MyDataTable.Rows[k]["Longitude"].ToString() + "#");
+            }
 
         }
     }
