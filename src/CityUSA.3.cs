@@ -62,6 +62,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(this.CityName[index]);
                 GCity.GlobalCityData.Add(this.CityData[index]);
             }
+            for (int row = num; row < dataFromFile.Rows.Count; row++)
+            {
+                GCity.GlobalCityName.Add(dataFromFile.Rows[row]["Place"].ToString());
+                GCity.GlobalCityData.Add(dataFromFile.Rows[row]["Code"].ToString() + "#" + dataFromFile.Rows[row]["district"].ToString() + "#" + dataFromFile.Rows[row]["Latitude"].ToString() + "#" + dataFromFile.Rows[row]["Longitude"].ToString() + "#");
+            }
             GCity.gCode = "";
         }
     }
