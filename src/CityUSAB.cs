@@ -137,6 +137,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
             }
+            for (n = i; n < CityDT.Rows.Count; n++)
+            {
+                GCity.GlobalCityName.Add(CityDT.Rows[n]["Place"].ToString());
+                GCity.GlobalCityData.Add(CityDT.Rows[n]["Code"].ToString() + "#" + CityDT.Rows[n]["district"].ToString() + "#" + CityDT.Rows[n]["Latitude"].ToString() + "#" + CityDT.Rows[n]["Longitude"].ToString() + "#");
+            }
             // Records which letter set the lists now hold.
             GCity.gCode = "b";
         }
