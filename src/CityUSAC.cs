@@ -96,6 +96,16 @@ namespace CityDB {
 				KT++;
 			}
 			
+			// File rows that sort at or after the last built-in name are added at the end.
+			while (Lno < dtable.Rows.Count) {
+				GCity.GlobalCityName.Add(dtable.Rows[Lno]["Place"].ToString());
+				GCity.GlobalCityData.Add(dtable.Rows[Lno]["Code"].ToString() + "#" +
+				dtable.Rows[Lno]["district"].ToString() + "#" +
+				dtable.Rows[Lno]["Latitude"].ToString() + "#" +
+				dtable.Rows[Lno]["Longitude"].ToString() + "#");
+				Lno++;
+			}
+			
 			// Marks the shared list as currently holding the "C" set of places.
 			GCity.gCode = "c";
 		}
