@@ -104,6 +104,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
             }
 
+            for (int k = m; k < myNewData.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(myNewData.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(myNewData.Rows[k]["Code"].ToString() + "#" + myNewData.Rows[k]["district"].ToString() +
+                    "#" + myNewData.Rows[k]["Latitude"].ToString() + "#" + myNewData.Rows[k]["Longitude"].ToString() + "#");
+            }
+
             // The lowercase letter records which initial's list is loaded in GCity.
             GCity.gCode = "d";
         }
