@@ -262,6 +262,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            for (j = Tempj; j < DTCity.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(DTCity.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(DTCity.Rows[j]["Code"].ToString() + "#" + DTCity.Rows[j]["district"].ToString() + "#" + DTCity.Rows[j]["Latitude"].ToString() + "#" + DTCity.Rows[j]["Longitude"].ToString() + "#");
+            }
             
             // Records the lowercase letter of the data now loaded into the shared store.
             GCity.gCode = "f";
