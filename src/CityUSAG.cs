@@ -334,10 +334,15 @@ namespace CityDB
                     }
                 }
 
-                // File rows that sort after the last built-in name ("Guthrie") are never added,
-                // because the inner loop only runs while built-in names remain.
+                // File rows that sort after the last built-in name ("Guthrie") are added after
+                // this loop, because the inner loop only runs while built-in names remain.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+            for (int j = count; j < row.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(row.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(row.Rows[j]["Code"].ToString() + "#" + row.Rows[j]["district"].ToString() + "#" + row.Rows[j]["Latitude"].ToString() + "#" + row.Rows[j]["Longitude"].ToString() + "#");
             }
             // Marks the lists as holding the "g" set, so callers can tell which letter is loaded.
             GCity.gCode = "g";
