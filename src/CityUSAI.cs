@@ -62,7 +62,7 @@ namespace CityDB
             int j = 0;
 
             // Each built-in name is emitted once, after any file rows whose Place sorts before it.
-            // File rows whose Place is not below any built-in name are never added.
+            // File rows whose Place is not below any built-in name are added after the last one.
             for (int i = 0; i < CityName.Length; i++)
             {
                 // Assumes the file rows come back sorted by Place. j records how many rows have
@@ -82,6 +82,12 @@ namespace CityDB
                 //---Then Start Cs object data.
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+
+            for (int k = j; k < dtTemp.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dtTemp.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtTemp.Rows[k]["Code"].ToString() + "#" + dtTemp.Rows[k]["district"].ToString() + "#" + dtTemp.Rows[k]["Latitude"].ToString() + "#" + dtTemp.Rows[k]["Longitude"].ToString() + "#");
             }
 
             GCity.gCode = "i";
