@@ -142,7 +142,7 @@ namespace CityDB
             {
                 // User rows that sort before the current built-in name are emitted ahead of it.
                 // NewCityCounter makes each row be consumed once. User rows sorting after the last
-                // built-in name are never added.
+                // built-in name are added after the loop.
                 for (int k1 = NewCityCounter; k1 < dt.Rows.Count; k1++)
                 {
                     // CompareTo is culture-sensitive, so the order depends on the current culture.
@@ -158,6 +158,12 @@ namespace CityDB
 
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
+            }
+
+            for (int k1 = NewCityCounter; k1 < dt.Rows.Count; k1++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[k1]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[k1]["Code"].ToString() + "#" + dt.Rows[k1]["district"].ToString() + "#" + dt.Rows[k1]["Latitude"].ToString() + "#" + dt.Rows[k1]["Longitude"].ToString() + "#");
             }
 
             GCity.gCode = "j";
