@@ -55,6 +55,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(this.CityName[i]);
                 GCity.GlobalCityData.Add(this.CityData[i]);
             }
+            for (int k = j; k < dt.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
+            }
             // Marks the shared lists as holding the K set of US places.
             GCity.gCode = "k";
         }
