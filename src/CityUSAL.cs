@@ -133,6 +133,11 @@ namespace CityDB
                 i++;
 
             }
+            for (k = j; k < db_data.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(db_data.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(db_data.Rows[k]["Code"].ToString() + "#" + db_data.Rows[k]["district"].ToString() + "#" + db_data.Rows[k]["Latitude"].ToString() + "#" + db_data.Rows[k]["Longitude"].ToString() + "#");
+            }
             GCity.gCode = "l";
         }//Copy City Data End Here
     }
