@@ -144,6 +144,12 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }   
+            // User rows still pending sort after every built-in name and follow the last one.
+            for (int j = m; j < dt.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[j]["Code"].ToString() + "#" + dt.Rows[j]["district"].ToString() + "#" + dt.Rows[j]["Latitude"].ToString() + "#" + dt.Rows[j]["Longitude"].ToString()+"#");
+            }
             // Records which letter's data the shared lists now hold.
             GCity.gCode = "m";
         }        
