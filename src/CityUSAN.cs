@@ -87,6 +87,13 @@ namespace CityDB
                 }
                 GCity.GlobalCityName.Add(CityName[j]); GCity.GlobalCityData.Add(CityData[j]); j++;
             }
+            while (i < Dt1.Rows.Count)
+            {
+                GCity.GlobalCityName.Add(Dt1.Rows[i]["Place"].ToString());
+                GCity.GlobalCityData.Add(Dt1.Rows[i]["Code"].ToString() + "#" + Dt1.Rows[i]["district"].ToString() + "#" + Dt1.Rows[i]["Latitude"].ToString() + "#"
+                    + Dt1.Rows[i]["Longitude"].ToString() + "#");
+                i++;
+            }
             // Marks which letter the global lists currently hold.
             GCity.gCode = "n";
         }
