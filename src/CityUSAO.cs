@@ -134,6 +134,18 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
             }
 
+            // File rows that sort at or after the last built-in name are appended at the end.
+            for (int k = j; k < MyNewCityBase.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(MyNewCityBase.Rows[k]
+                    ["Place"].ToString());
+                GCity.GlobalCityData.Add(MyNewCityBase.Rows[k]
+                    ["Code"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["district"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["Latitude"].ToString() + "#" +
+                    MyNewCityBase.Rows[k]["Longitude"].ToString() + "#");
+            }
+
             // gCode marks which source filled the global lists; the India copy sets it to an empty
             // string.
             GCity.gCode = "o";
