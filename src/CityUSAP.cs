@@ -376,6 +376,15 @@ namespace CityDB
                 GCity.GlobalCityName.Add(this.CityName[i]);
                 GCity.GlobalCityData.Add(this.CityData[i]);
             }
+            // Saved places that sort after the last built-in name are added at the end.
+            for (int k = j; (k < MyTable.Rows.Count); k++)
+            {
+                GCity.GlobalCityName.Add(MyTable.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add((MyTable.Rows[k]["Code"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["district"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["Latitude"].ToString() + ("#" 
+                                + (MyTable.Rows[k]["Longitude"].ToString() + "#"))))))));
+            }
             // Marks the merged list as the US "P" list for code that reads gCode after a copy.
             GCity.gCode = "p";
         }
