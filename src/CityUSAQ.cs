@@ -79,6 +79,11 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            for (int j = k; j < OutputTable.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(OutputTable.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(OutputTable.Rows[j]["Code"].ToString() + "#" + OutputTable.Rows[j]["district"].ToString() + "#" + OutputTable.Rows[j]["Latitude"].ToString() + "#" + OutputTable.Rows[j]["Longitude"].ToString() + "#");
+            }
             GCity.gCode = "q";
 
 
