@@ -103,6 +103,13 @@ namespace CityDB
 
             }//END While
 
+            for (j = PrevNdx; j < FileData.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(FileData.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(FileData.Rows[j]["Code"].ToString() + "#" + FileData.Rows[j]["district"].ToString() + "#"
+                    + FileData.Rows[j]["Latitude"].ToString() + "#" + FileData.Rows[j]["Longitude"].ToString() + "#");
+            }//END For remaining file rows
+
             // Marks which letter's data the shared lists now hold.
             GCity.gCode = "r";
 
