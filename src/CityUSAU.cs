@@ -72,6 +72,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
             }
 
+            for (int k = m; k < myNewData.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(myNewData.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(myNewData.Rows[k]["Code"].ToString() + "#" + myNewData.Rows[k]["district"].ToString() + 
+                    "#" + myNewData.Rows[k]["Latitude"].ToString() + "#" + myNewData.Rows[k]["Longitude"].ToString() + "#");
+            }
+
             GCity.gCode = "u";
         }
     }
