@@ -440,6 +440,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
             }
             
+            // File rows that sort at or after the last built-in name are appended at the end.
+            for (j = Tempj; j < DTCity.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(DTCity.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(DTCity.Rows[j]["Code"].ToString() + "#" + DTCity.Rows[j]["district"].ToString() + "#" + DTCity.Rows[j]["Latitude"].ToString() + "#" + DTCity.Rows[j]["Longitude"].ToString() + "#");
+            }
+
             // Marks which letter's data the shared store now holds, using the lowercase form of
             // the letter passed to GetDataFromFile.
             GCity.gCode = "w";
