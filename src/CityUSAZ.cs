@@ -92,6 +92,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[i]);
             }
 
+            // File rows that sort after the last built-in name are added at the end.
+            for (int k = j; k < dtTemp.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dtTemp.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtTemp.Rows[k]["Code"].ToString() + "#" + dtTemp.Rows[k]["district"].ToString() + "#" + dtTemp.Rows[k]["Latitude"].ToString() + "#" + dtTemp.Rows[k]["Longitude"].ToString() + "#");
+            }
+
             // Marks the shared lists as holding the Z set.
             GCity.gCode = "z";
         }
