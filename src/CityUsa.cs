@@ -145,6 +145,14 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
             }
+            for (int i = cnt; i < dt.Rows.Count; i++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[i]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[i]["Code"].ToString() + "#"
+                    + dt.Rows[i]["district"].ToString() + "#"
+                    + dt.Rows[i]["Latitude"].ToString() + "#"
+                    + dt.Rows[i]["Longitude"].ToString() + "#");
+            }
             // Records which letter's list now fills the shared lists.
             GCity.gCode = "y";
 
@@ -529,6 +537,14 @@ namespace CityDB
                 }
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
+            }
+            for (int i = cnt; i < dt.Rows.Count; i++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[i]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[i]["Code"].ToString() + "#"
+                    + dt.Rows[i]["district"].ToString() + "#"
+                    + dt.Rows[i]["Latitude"].ToString() + "#"
+                    + dt.Rows[i]["Longitude"].ToString() + "#");
             }
             // Records that the shared lists now hold the "H" places.
             GCity.gCode = "h";
