@@ -199,10 +199,15 @@ namespace CityDB
                         j++;
                     }
                 }
-                // Rows that sort after the last built-in name are never added, because the inner
-                // loop only runs once per built-in entry.
+                // Rows that sort after, or equal to, the last built-in name are added after this
+                // loop.
                 GCity.GlobalCityName.Add(this.CityName[i]);
                 GCity.GlobalCityData.Add(this.CityData[i]);
+            }
+            for (int k = j; k < dt.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dt.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
             }
         }
     }
