@@ -355,7 +355,7 @@ namespace CityDB
                 CityData[74] = "GA##31:29N#82:01W#GA0001";
                 CityData[75] = "TX##32:31N#96:22W#TX0001";
                 CityData[76] = "AR##35:15N#91:44W#AR0001";
-                CityData[77] = "WA##47:36N#112:19W#WA0001";
+                CityData[77] = "WA##47:36N#122:19W#WA0001";
                 CityData[78] = "KS##37:55N#97:25W#KS0001";
                 CityData[79] = "CO##40:56N#102:31W#CO0001";
                 CityData[80] = "FL##30:28N#86:24W#FL0001";
@@ -578,9 +578,13 @@ namespace CityDB
                 GCity.GlobalCityName.Add(CityName[i]);
                 GCity.GlobalCityData.Add(CityData[i]);
             }
+            for (j = l1; j < myrstable.Rows.Count; j++)
+            {
+                GCity.GlobalCityName.Add(myrstable.Rows[j]["Place"].ToString());
+                GCity.GlobalCityData.Add(myrstable.Rows[j]["Code"].ToString() + "#" + myrstable.Rows[j]["district"].ToString() + "#" + myrstable.Rows[j]["Latitude"].ToString() + "#" + myrstable.Rows[j]["Longitude"].ToString() + "#");
+            }
             // Marks which letter's table currently fills the shared lists. File rows that sort
-            // after the last built-in name, "Switzerland", are never added, since the inner loop
-            // only runs while built-in names remain.
+            // after the last built-in name, "Switzerland", are appended by the loop above.
             GCity.gCode = "s";
         }
     }
