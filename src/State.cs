@@ -67,7 +67,7 @@ namespace CityDB
                     StateCode2 = new string[] { "", "ACT","CX","LI","NSW","NT","QLD","SA","TAS","VIC","WA" };
                     // Each entry is a meridian with optional minutes and an E/W hemisphere, then
                     // '#', then an id. For example, "157:30E" is 157 degrees 30 minutes east.
-                    StateData = new string[] { "", "150:00E#CTR001", "105E#CHI001", "157:30E#LHI001", "150:30E#NSW001", "142:30E#NTR001",
+                    StateData = new string[] { "", "150:00E#CTR001", "105E#CHI001", "157:30E#LHI001", "150:00E#NSW001", "142:30E#NTR001",
                     "150:00E#QLND01", "142:30E#SAUS01", "150:00E#TASM01", "150:00E#VICT01", "120:00E#WAUS01" };
 
                 }
