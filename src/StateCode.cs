@@ -80,7 +80,7 @@ public class StateCode
                 // include minutes: "157:30E#LHI001" means 157°30' east, and "105E#CHI001" gives
                 // whole degrees only.
                 StateDataVar = new string[] { "", "150:00E#CTR001", "105E#CHI001", "157:30E#LHI001",
-                  "150:30E#NSW001","142:30E#NTR001", "150:00E#QLND01", "142:30E#SAUS01",
+                  "150:00E#NSW001","142:30E#NTR001", "150:00E#QLND01", "142:30E#SAUS01",
                   "150:00E#TASM01", "150:00E#VICT01", "120:00E#WAUS01" };
             }
             else if (MyCountryCode == "Can.")
