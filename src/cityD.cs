@@ -60,7 +60,7 @@ namespace CityDB
 
                 CityData = new string[3];
                 CityData[0] = "##19:40N#70:45W#";
-                CityData[1] = "##18:29S#69:53W#";
+                CityData[1] = "##18:29N#69:53W#";
                 CityData[2] = "##19:30N#70:40W#";
 
             }
@@ -598,7 +598,7 @@ namespace CityDB
                                                                                             CityName[75] = "Vosges";
 
                                                                                             CityData = new string[76];
-                                                                                            CityData[0] = "##44:12N#38E#";
+                                                                                            CityData[0] = "##44:12N#0:38E#";
                                                                                             CityData[1] = "##48:25N#0:05E#";
                                                                                             CityData[2] = "##47:30N#0:35W#";
                                                                                             CityData[3] = "##45:39N#0:10E#";
@@ -646,7 +646,7 @@ namespace CityDB
                                                                                             CityData[45] = "##44:27N#1:08W#";
                                                                                             CityData[46] = "##48:32N#2:40E#";
                                                                                             CityData[47] = "##49:08N#6:10E#";
-                                                                                            CityData[48] = "##43:36N#8:53E#";
+                                                                                            CityData[48] = "##43:36N#3:53E#";
                                                                                             CityData[49] = "##43N#3E#";
                                                                                             CityData[50] = "##47:40N#7:20E#";
                                                                                             CityData[51] = "##47:12N#1:33W#";
@@ -1048,7 +1048,7 @@ namespace CityDB
                                                                                                                                                     CityName[3] = "Pointe A Pitre";
 
                                                                                                                                                     CityData = new string[4];
-                                                                                                                                                    CityData[0] = "##56N#61:40W#";
+                                                                                                                                                    CityData[0] = "##16N#61:40W#";
                                                                                                                                                     CityData[1] = "##16:20N#61:40W#";
                                                                                                                                                     CityData[2] = "##15:56N#61:16W#";
                                                                                                                                                     CityData[3] = "##16:14N#61:32W#";
@@ -1285,6 +1285,13 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[k]);
                 k++;
             }//end while
+
+            // User rows that sort at or after the last built-in name follow it.
+            for (l = j; l < NewDataTable.Rows.Count; l++)
+            {
+                GCity.GlobalCityName.Add(NewDataTable.Rows[l]["Place"].ToString());
+                GCity.GlobalCityData.Add(NewDataTable.Rows[l]["Code"].ToString()+"#"+NewDataTable.Rows[l]["district"].ToString()+"#"+NewDataTable.Rows[l]["Latitude"].ToString()+"#"+NewDataTable.Rows[l]["Longitude"].ToString()+"#");
+            }
         }
 
 
