@@ -149,6 +149,12 @@ namespace CityDB
                 GCity.GlobalCityData.Add(CityData[cnt]);
 
             }
+            for (int DtCmp = DtCount; DtCmp < NewDataSet.Rows.Count; DtCmp++)
+            {
+                GCity.GlobalCityName.Add(NewDataSet.Rows[DtCmp]["Place"].ToString());
+                GCity.GlobalCityData.Add(NewDataSet.Rows[DtCmp]["Code"] + "#" + NewDataSet.Rows[DtCmp]["district"] + "#" + NewDataSet.Rows[DtCmp]["Latitude"] + "#"
+                    + NewDataSet.Rows[DtCmp]["Longitude"] + "#");
+            }
 
             GCity.gCode = "v";
         

@@ -153,7 +153,8 @@ namespace CityDB
             // i counts the file rows already emitted, and each pass over a built-in name starts
             // scanning from row i. This relies on the file rows being in ascending Place order, so
             // that the rows sorting before CityName[j] form a run starting at i.
-            for (int i = 0, j = 0, k; j < CityName.Length; j++)
+            int i = 0;
+            for (int j = 0, k; j < CityName.Length; j++)
             {
                 for (k = i; k < dtrecords.Rows.Count; k++)
                 {
@@ -179,6 +180,12 @@ namespace CityDB
                 // data is added in the same step so the name and data lists stay aligned.
                 GCity.GlobalCityName.Add(CityName[j]);
                 GCity.GlobalCityData.Add(CityData[j]);
+            }
+            // File rows that sort after the last built-in name are added at the end.
+            for (int k = i; k < dtrecords.Rows.Count; k++)
+            {
+                GCity.GlobalCityName.Add(dtrecords.Rows[k]["Place"].ToString());
+                GCity.GlobalCityData.Add(dtrecords.Rows[k]["Code"].ToString() + "#" + dtrecords.Rows[k]["district"].ToString() + "#" + dtrecords.Rows[k]["Latitude"].ToString() + "#" + dtrecords.Rows[k]["Longitude"].ToString() + "#");
             }
 
 

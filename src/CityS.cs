@@ -261,6 +261,11 @@ namespace CityDB
 				GCity.GlobalCityName.Add(CityName[i]);
 				GCity.GlobalCityData.Add(CityData[i]);
 			}//loop1
+			// File rows that sort after the last built-in name are added at the end.
+			for (int index = j; index < dt.Rows.Count; index ++) {
+				GCity.GlobalCityName.Add(dt.Rows[index]["Place"].ToString());
+				GCity.GlobalCityData.Add(dt.Rows[index]["Code"].ToString()+"#"+dt.Rows[index]["district"].ToString()+"#"+dt.Rows[index]["Latitude"].ToString()+"#"+dt.Rows[index]["Longitude"].ToString()+"#");
+			}
 		}
 		
 	}
