@@ -43,6 +43,7 @@ namespace CityDB.Tests
         public void MergedListHoldsTheAddedPlaceInNameOrder()
         {
             Add("Ind.", "Pune", "Abhi", "Mah.");
+            Add("Ind.", "Pune", "Azizpur", "Mah.");
             GlobalCityVar gCity = new GlobalCityVar();
             GlobalCityVar.CityFileExists = true;
             CityIndiaA cityA = new CityIndiaA();
@@ -51,11 +52,12 @@ namespace CityDB.Tests
             cityA.CopyCityInData(ref gCity);
 
             int i = gCity.GlobalCityName.IndexOf("Abhi");
-            Assert.Equal(537, gCity.GlobalCityName.Count);
+            Assert.Equal(538, gCity.GlobalCityName.Count);
             Assert.Equal(gCity.GlobalCityName.Count, gCity.GlobalCityData.Count);
             Assert.Equal("Abhayapuri", gCity.GlobalCityName[i - 1]);
             Assert.Equal("Abhudaya Nagar", gCity.GlobalCityName[i + 1]);
             Assert.Equal("Mah.#Pune#18:31N#73:51E#", gCity.GlobalCityData[i]);
+            Assert.Equal("Azizpur", gCity.GlobalCityName[537]);
         }
 
         [Fact]

@@ -85,6 +85,8 @@ namespace CityDB.Tests
         {
             new NewAdditionOnCity().ExecuteNonQuery(
                 "insert into NewCityAdded([country code],[district],[latitude],[longitude],[place],[state code]) values('Ind.','Pune','18:45N','73:24E','Khandala Ghat','Mah.')");
+            new NewAdditionOnCity().ExecuteNonQuery(
+                "insert into NewCityAdded([country code],[district],[latitude],[longitude],[place],[state code]) values('Ind.','Nagpur','21:09N','79:05E','Zilpi','Mah.')");
             GlobalCityVar gCity = new GlobalCityVar();
             GlobalCityVar.CityFileExists = true;
             CityIndia india = new CityIndia();
@@ -93,7 +95,8 @@ namespace CityDB.Tests
             india.CopyCityData(ref gCity);
 
             Assert.True(GlobalCityVar.CityFileExists);
-            Assert.Equal(india.GetCityOnState().Length + 1, gCity.GlobalCityName.Count);
+            Assert.Equal(india.GetCityOnState().Length + 2, gCity.GlobalCityName.Count);
+            Assert.Equal("Zilpi", gCity.GlobalCityName[gCity.GlobalCityName.Count - 1]);
             int i = gCity.GlobalCityName.IndexOf("Khandala Ghat");
             Assert.Equal(i, gCity.GlobalCityName.LastIndexOf("Khandala Ghat"));
             Assert.Equal("Mah.#Pune#18:45N#73:24E#", gCity.GlobalCityData[i]);
