@@ -1,7 +1,6 @@
 namespace CityDB
 {
     using System;
-    using System.Collections;
     using System.Data;
 
     /// <summary>
@@ -45,10 +44,8 @@ namespace CityDB
                     // merge correctly.
                     if (this.CityName[i].CompareTo(dt.Rows[k]["Place"].ToString()) > 0)
                     {
-                        ArrayList globalCityName = GCity.GlobalCityName;
-                        globalCityName.Add(dt.Rows[k]["Place"].ToString());
-                        globalCityName = GCity.GlobalCityData;
-                        globalCityName.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
+                        GCity.GlobalCityName.Add(dt.Rows[k]["Place"].ToString());
+                        GCity.GlobalCityData.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
                         j++;
                     }
                 }

@@ -1,7 +1,6 @@
 namespace CityDB
 {
     using System;
-    using System.Collections;
     using System.Data;
 
     /// <summary>
@@ -187,12 +186,10 @@ namespace CityDB
                     // waits for a later, larger name.
                     if (this.CityName[i].CompareTo(dt.Rows[k]["Place"].ToString()) > 0)
                     {
-                        ArrayList globalCityName = GCity.GlobalCityName;
-                        globalCityName.Add(dt.Rows[k]["Place"].ToString());
-                        globalCityName = GCity.GlobalCityData;
+                        GCity.GlobalCityName.Add(dt.Rows[k]["Place"].ToString());
                         // File rows get Code, district, Latitude and Longitude joined with "#",
                         // for example "X#D#10:00N#20:00E#".
-                        globalCityName.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
+                        GCity.GlobalCityData.Add(dt.Rows[k]["Code"].ToString() + "#" + dt.Rows[k]["district"].ToString() + "#" + dt.Rows[k]["Latitude"].ToString() + "#" + dt.Rows[k]["Longitude"].ToString() + "#");
                         // If a row that sorts later is matched in the same pass while an earlier
                         // one is not, j still advances by one, so the earlier row may be visited
                         // again in the next pass.
