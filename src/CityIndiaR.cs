@@ -1262,13 +1262,13 @@ namespace CityDB
                     {
                         // The name and its record are added back to back, so every index in the
                         // name list has its record at the same index in the data list.
-                        GCity.GlobalCityName.Add((object)dataFromFile.Rows[index3]["Place"].ToString());
+                        GCity.GlobalCityName.Add(dataFromFile.Rows[index3]["Place"].ToString());
                         // The record is built in the same "state#district#latitude#longitude#"
                         // shape as the built-in entries, trailing '#' included, so both kinds can
                         // be read the same way. The "Code" column fills the state position. A
                         // DBNull field becomes an empty string through ToString, which leaves an
                         // empty field such as "##" instead of breaking the shape.
-                        GCity.GlobalCityData.Add((object)(dataFromFile.Rows[index3]["Code"].ToString() + "#" + dataFromFile.Rows[index3]["district"].ToString() + "#" + dataFromFile.Rows[index3]["Latitude"].ToString() + "#" + dataFromFile.Rows[index3]["Longitude"].ToString() + "#"));
+                        GCity.GlobalCityData.Add(dataFromFile.Rows[index3]["Code"].ToString() + "#" + dataFromFile.Rows[index3]["district"].ToString() + "#" + dataFromFile.Rows[index3]["Latitude"].ToString() + "#" + dataFromFile.Rows[index3]["Longitude"].ToString() + "#");
                         // This advances once per written row, so with sorted rows no row is
                         // written twice or skipped.
                         ++index1;
@@ -1276,16 +1276,16 @@ namespace CityDB
                 }
                 // The built-in entry is written only after every lower-sorting user row, which
                 // keeps the store in ascending order.
-                GCity.GlobalCityName.Add((object)this.CityName[index2]);
-                GCity.GlobalCityData.Add((object)this.CityData[index2]);
+                GCity.GlobalCityName.Add(this.CityName[index2]);
+                GCity.GlobalCityData.Add(this.CityData[index2]);
                 ++index2;
             }
             // User rows that sort at or after the last built-in name are written last, in table
             // order.
             for (int index3 = index1; index3 < dataFromFile.Rows.Count; ++index3)
             {
-                GCity.GlobalCityName.Add((object)dataFromFile.Rows[index3]["Place"].ToString());
-                GCity.GlobalCityData.Add((object)(dataFromFile.Rows[index3]["Code"].ToString() + "#" + dataFromFile.Rows[index3]["district"].ToString() + "#" + dataFromFile.Rows[index3]["Latitude"].ToString() + "#" + dataFromFile.Rows[index3]["Longitude"].ToString() + "#"));
+                GCity.GlobalCityName.Add(dataFromFile.Rows[index3]["Place"].ToString());
+                GCity.GlobalCityData.Add(dataFromFile.Rows[index3]["Code"].ToString() + "#" + dataFromFile.Rows[index3]["district"].ToString() + "#" + dataFromFile.Rows[index3]["Latitude"].ToString() + "#" + dataFromFile.Rows[index3]["Longitude"].ToString() + "#");
             }
             // This is assigned only after both lists are complete; if the merge throws, it is
             // never reached.
