@@ -69,8 +69,8 @@ namespace CityDB
 
             if (GlobalCityVar.CityFileExists == true)
             {
-                NewAdditionOnCity objCity123 = new NewAdditionOnCity();
-                NewDataSet = objCity123.GetDataFromFile("Ind.", "E");
+                NewAdditionOnCity objCity = new NewAdditionOnCity();
+                NewDataSet = objCity.GetDataFromFile("Ind.", "E");
             }
 
             int DtCount = 0;

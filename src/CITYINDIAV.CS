@@ -127,8 +127,8 @@ namespace CityDB
 
             if (GlobalCityVar.CityFileExists == true)
             {
-                NewAdditionOnCity objCity123 = new NewAdditionOnCity();
-                NewDataSet = objCity123.GetDataFromFile("Ind.", "V");
+                NewAdditionOnCity objCity = new NewAdditionOnCity();
+                NewDataSet = objCity.GetDataFromFile("Ind.", "V");
             }
 
             int DtCount = 0;

@@ -70,11 +70,11 @@ namespace CityDB
 		{
 			GCity.GlobalCityName.Clear();
 			GCity.GlobalCityData.Clear();
-			DataTable MyTempTable11 = new DataTable();
+			DataTable MyTempTable = new DataTable();
 			if (GlobalCityVar.CityFileExists == true)
 			{
 				NewAdditionOnCity MyDatabase = new NewAdditionOnCity();
-				MyTempTable11 = MyDatabase.GetDataFromFile("F.S.", "", MyTempStateCode);
+				MyTempTable = MyDatabase.GetDataFromFile("F.S.", "", MyTempStateCode);
 			}
 			// kk1 counts file rows already emitted, so each row is added once, before the first
 			// built-in name that sorts after it, or at the end if none does. This keeps the name
@@ -82,12 +82,12 @@ namespace CityDB
 			int kk1 = 0;
 			for (int kk2 = 0; kk2 < CityName.Length; kk2++)
 			{
-				for (int kk3 = kk1; kk3 < MyTempTable11.Rows.Count; kk3++)
+				for (int kk3 = kk1; kk3 < MyTempTable.Rows.Count; kk3++)
 				{
-					if (CityName[kk2].CompareTo(MyTempTable11.Rows[kk3]["Place"].ToString()) > 0)
+					if (CityName[kk2].CompareTo(MyTempTable.Rows[kk3]["Place"].ToString()) > 0)
 					{
-						GCity.GlobalCityName.Add(MyTempTable11.Rows[kk3]["Place"].ToString());
-						GCity.GlobalCityData.Add(MyTempTable11.Rows[kk3]["Code"].ToString() + "#" + MyTempTable11.Rows[kk3]["district"].ToString() + "#" + MyTempTable11.Rows[kk3]["Latitude"].ToString() + "#" + MyTempTable11.Rows[kk3]["Longitude"].ToString() + "#");
+						GCity.GlobalCityName.Add(MyTempTable.Rows[kk3]["Place"].ToString());
+						GCity.GlobalCityData.Add(MyTempTable.Rows[kk3]["Code"].ToString() + "#" + MyTempTable.Rows[kk3]["district"].ToString() + "#" + MyTempTable.Rows[kk3]["Latitude"].ToString() + "#" + MyTempTable.Rows[kk3]["Longitude"].ToString() + "#");
 						kk1 += 1;
 					}
 				}
@@ -95,10 +95,10 @@ namespace CityDB
 				GCity.GlobalCityName.Add(CityName[kk2]);
 				GCity.GlobalCityData.Add(CityData[kk2]);
 			}
-			for (int kk3 = kk1; kk3 < MyTempTable11.Rows.Count; kk3++)
+			for (int kk3 = kk1; kk3 < MyTempTable.Rows.Count; kk3++)
 			{
-				GCity.GlobalCityName.Add(MyTempTable11.Rows[kk3]["Place"].ToString());
-				GCity.GlobalCityData.Add(MyTempTable11.Rows[kk3]["Code"].ToString() + "#" + MyTempTable11.Rows[kk3]["district"].ToString() + "#" + MyTempTable11.Rows[kk3]["Latitude"].ToString() + "#" + MyTempTable11.Rows[kk3]["Longitude"].ToString() + "#");
+				GCity.GlobalCityName.Add(MyTempTable.Rows[kk3]["Place"].ToString());
+				GCity.GlobalCityData.Add(MyTempTable.Rows[kk3]["Code"].ToString() + "#" + MyTempTable.Rows[kk3]["district"].ToString() + "#" + MyTempTable.Rows[kk3]["Latitude"].ToString() + "#" + MyTempTable.Rows[kk3]["Longitude"].ToString() + "#");
 			}
 			GCity.gCode = "";
 		}
