@@ -26,22 +26,22 @@ namespace CityDB
 					CityName = new string[] { "Weno" };
 					// Each data entry holds four '#'-terminated fields in the same layout that
 					// CopyCityData builds from file rows: Code#district#Latitude#Longitude#.
-					CityData = new string[] { "Chuuk##07:45N#151:84E#" };
+					CityData = new string[] { "Chuuk##07:27N#151:50E#" };
 				}
 				else if (MyStateCode == "Kosrae")
 				{
 					CityName = new string[] { "Tafunsak" };
-					CityData = new string[] { "Kosrae##05:36N#162:98E#" };
+					CityData = new string[] { "Kosrae##05:22N#162:59E#" };
 				}
 				else if (MyStateCode == "Pohnpei")
 				{
 					CityName = new string[] { "Palikir" };
-					CityData = new string[] { "Pohnpei##06:91N#158:15E#" };
+					CityData = new string[] { "Pohnpei##06:55N#158:09E#" };
 				}
 				else if (MyStateCode == "Yap")
 				{
 					CityName = new string[] { "Colonia" };
-					CityData = new string[] { "Yap##09:51N#138:12E#" };
+					CityData = new string[] { "Yap##09:31N#138:07E#" };
 				}
 			}
 		}

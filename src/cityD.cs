@@ -355,10 +355,10 @@ namespace CityDB
                                                                     CityData = new string[4];
                                                                     // In this country the code field holds the island
                                                                     // name, and the district field is empty.
-                                                                    CityData[0] = "Yap##09:51N#138:12E#";
-                                                                    CityData[1] = "Pohnpei##06:91N#158:15E#";
-                                                                    CityData[2] = "Kosrae##05:36N#162:98E#";
-                                                                    CityData[3] = "Chuuk##07:45N#151:84E#";
+                                                                    CityData[0] = "Yap##09:31N#138:07E#";
+                                                                    CityData[1] = "Pohnpei##06:55N#158:09E#";
+                                                                    CityData[2] = "Kosrae##05:22N#162:59E#";
+                                                                    CityData[3] = "Chuuk##07:27N#151:50E#";
                                                                 }
                                                                 else
                                                                     if (MyCountryCode == "Falk")

@@ -22,5 +22,18 @@ namespace CityDB.Tests
             Assert.Equal(gCity.GlobalCityName.Count, gCity.GlobalCityData.Count);
             return gCity;
         }
+
+        /// <summary>
+        /// Every record gives whole degrees, or degrees and minutes below 60, with the hemisphere.
+        /// </summary>
+        public static void CheckDegreesAndMinutes(GlobalCityVar gCity)
+        {
+            foreach (string record in gCity.GlobalCityData)
+            {
+                string[] field = record.Split('#');
+                Assert.Matches("^[0-9]+(:[0-5]?[0-9])?[NS]$", field[2]);
+                Assert.Matches("^[0-9]+(:[0-5]?[0-9])?[EW]$", field[3]);
+            }
+        }
     }
 }

@@ -5,9 +5,9 @@ namespace CityDB.Tests
     public class StateListTests
     {
         /// <summary>
-        /// Every listed place has a record of the loaded state, and the copy gives one record a name.
+        /// Every listed place has a record of the loaded state, and the copy gives one record a name; it returns the copy.
         /// </summary>
-        private static void CheckOnState(string MyStateCode, string[] names, System.Func<string, string> getCityData, ListLoad.Copy copy)
+        private static GlobalCityVar CheckOnState(string MyStateCode, string[] names, System.Func<string, string> getCityData, ListLoad.Copy copy)
         {
             Assert.NotEmpty(names);
             foreach (string name in names)
@@ -16,6 +16,7 @@ namespace CityDB.Tests
             copy(ref gCity);
             Assert.Equal(names.Length, gCity.GlobalCityName.Count);
             Assert.Equal(names.Length, gCity.GlobalCityData.Count);
+            return gCity;
         }
 
         [Fact]
@@ -47,7 +48,7 @@ namespace CityDB.Tests
             for (int i = 1; i < state.GetStateName().Length; i++)
             {
                 initialize(state.GetStateCode(i), ListLoad.Lmt1);
-                CheckOnState(state.GetStateCode(i), getCityOnState(), getCityData, copy);
+                ListLoad.CheckDegreesAndMinutes(CheckOnState(state.GetStateCode(i), getCityOnState(), getCityData, copy));
             }
             Assert.Equal("", getCityData("Nowhere"));
         }
