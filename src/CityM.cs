@@ -47,12 +47,12 @@ namespace CityDB
             else if (MyCountryCode == "Mad.")
             {
                 CityName = new String[] { "Ambre D C.", "Antananarivo", "Antsiranana", "Fianarantsoa", "Mahajanga", "Ste-Marie", "Tananarive", "Toamasina" };
-                CityData = new String[] { "##11:58S#49:14E#", "##18:93S#47:51E#", "##12:26S#49:28E#", "##21:26S#47:05E#", "##15:71S#46:31E#", "##25:36S#45:08E#", "##18:93S#47:51E#", "##18:15S#49:41E#" };
+                CityData = new String[] { "##11:58S#49:14E#", "##18:56S#47:31E#", "##12:26S#49:28E#", "##21:26S#47:05E#", "##15:43S#46:19E#", "##25:36S#45:08E#", "##18:56S#47:31E#", "##18:15S#49:41E#" };
             }
             else if (MyCountryCode == "Made")//Madeira
             {
                 CityName = new String[] { "Funchal" };
-                CityData = new String[] { "##32:65N#16:91W#" };
+                CityData = new String[] { "##32:39N#16:55W#" };
             }
 
             else if (MyCountryCode == "Maf.")//Maf.
@@ -95,7 +95,7 @@ namespace CityDB
             else if (MyCountryCode == "Maur")
             {
                 CityName = new String[] { "Atar", "Bir Mogrein", "Blanc", "Fderik", "Kaedi", "Nema", "Nouakchott", "Zouerate" };
-                CityData = new String[] { "##20:30N#13:05W#", "##25:10N#11:25W#", "##20:50N#17W#", "##22:40N#12:41W#", "##16:09N#13:28W#", "##16:61N#7:25W#", "##18:09N#15:58W#", "##22:35N#12:30W#" };
+                CityData = new String[] { "##20:30N#13:05W#", "##25:10N#11:25W#", "##20:50N#17W#", "##22:40N#12:41W#", "##16:09N#13:28W#", "##16:37N#7:15W#", "##18:09N#15:58W#", "##22:35N#12:30W#" };
             }
             else if (MyCountryCode == "Maus") //Mauritius
             {
@@ -148,9 +148,9 @@ namespace CityDB
             else if (MyCountryCode == "Mong") //Mongolia
             {
                 CityName = new String[] { "Arvayheer", "Bulgan", "Choybalsan", "Dalandzadgad", "Darkhan", "Doroo Nuur", "Dzamin Uud", "Dzuumcod", "Hangayn Nuruu", "Har us Nuur", "Hatgal", "Hentiyn Nuruu", "Hovd", "Hovsgol", "Hyargas Nuur", "Kerulen", "Kyakhta", "Mandalgovi", "Olgiy", "Ondorhaan", "Saynshand", "Ulaangom", "Ulan Bator", "Uvs Nuur" };
-                CityData = new String[] { "##46:15N#102:48E#", "##48:45N#103:34E#","##48:04N#114:30E#","##43:27N#104:30E#","##49:48N#105:91E#","##47:40N#93:30E#","##43:71N#111:90E#",
+                CityData = new String[] { "##46:15N#102:48E#", "##48:45N#103:34E#","##48:04N#114:30E#","##43:27N#104:30E#","##49:29N#105:55E#","##47:40N#93:30E#","##43:43N#111:54E#",
 "##47:02N#106:04E#","##47:30N#100E#","##48N#92:10E#","##50:26N#100:09E#","##48:30N#108:30E#","##48:02N#91:37E#","##51N#100:30E#",
-"##49:12N#93:34E#","##48:48N#117E#","##50:30N#106:25E#","##45:76N#106:27E#","##48:96N#90:07E#","##47:19N#110:39E#","##44:55N#110:11E#",
+"##49:12N#93:34E#","##48:48N#117E#","##50:30N#106:25E#","##45:46N#106:16E#","##48:58N#90:04E#","##47:19N#110:39E#","##44:55N#110:11E#",
 "##49:58N#92:02E#","##47:55N#106:53E#","##50:20N#92:45E#"};
             }
             else if (MyCountryCode == "Mne.")//Montenegro

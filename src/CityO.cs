@@ -62,7 +62,7 @@ namespace CityDB
                 else if (MyCountryCode == "Pale")
                 {
                     CityName = new String[] { "Palestine" };
-                    CityData = new String[] { "##31:63N#35:15E#" };
+                    CityData = new String[] { "##31:38N#35:09E#" };
 
                 }
                 else if (MyCountryCode == "Pan.")

@@ -30,6 +30,18 @@ namespace CityDB.Tests
         }
 
         [Fact]
+        public void RecordsGiveDegreesAndMinutes()
+        {
+            CityD d = new CityD(); ListLoad.CheckDegreesAndMinutes(ListLoad.Load(v => d.InitializeCityDArray("F.S.", v), d.CopyCityDData));
+            CityM m = new CityM();
+            foreach (string code in new string[] { "Mad.", "Made", "Maur", "Mong" })
+                ListLoad.CheckDegreesAndMinutes(ListLoad.Load(v => m.InitializeCityMArray(code, v), m.CopyCityMData));
+            CityN n = new CityN(); ListLoad.CheckDegreesAndMinutes(ListLoad.Load(v => n.InitializeCityNArray("Nep.", v), n.CopyCityNData));
+            CityO o = new CityO(); ListLoad.CheckDegreesAndMinutes(ListLoad.Load(v => o.InitializeCityOArray("Pale", v), o.CopyCityOData));
+            CityV w = new CityV(); ListLoad.CheckDegreesAndMinutes(ListLoad.Load(v => w.InitializeCityVArray("Ven.", v), w.CopyCityVData));
+        }
+
+        [Fact]
         public void AnotherValueLoadsNothing()
         {
             CityA a = new CityA();
